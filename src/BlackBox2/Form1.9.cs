@@ -1,0 +1,935 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using System.Resources;
+using System.Runtime;
+using System.Text;
+
+namespace BlackBox2
+{
+    public partial class Form1 : Form
+    {
+        //*************************************************************
+        //*************OBSŁUGA ZAKŁADKI: KONFIGURACJE******************
+        private byte[] miesiacZakonczeniaOkresuRozliczeniowego()//////// Kodowanie miesiąca zakończenia okresu rozliczeniowego.
+        {
+            return (miesiac((byte)nudKoniecOkresMiesiac.Value));
+        }
+        private void ustawDostepneMiesiace()
+        {
+            ushort startMonth = (ushort)nudStartOkresMiesiac.Value;
+            ushort endMonth = (ushort)nudKoniecOkresMiesiac.Value;
+
+            ArrayList m_ArrayList = new ArrayList();
+
+            if (startMonth < endMonth)
+            {
+                for (ushort i = startMonth; i <= endMonth; i++)
+                {
+                    m_ArrayList.Add(i);
+                }
+            }
+            // rozpoczecie i zakonczenie w tym samym miesiacu
+            if (startMonth == endMonth)
+            {
+                m_ArrayList.Add(startMonth);
+            }
+
+            if (startMonth > endMonth)
+            {
+                for (ushort i = startMonth; i <= 12; i++)
+                {
+                    m_ArrayList.Add(i);
+                }
+                for (ushort i = 1; i <= endMonth; i++)
+                {
+                    m_ArrayList.Add(i);
+                }
+            }
+
+            m1a.Enabled = false;
+            m1b.Enabled = false;
+            m1c.Enabled = false;
+            m1d.Enabled = false;
+
+            m2a.Enabled = false;
+            m2b.Enabled = false;
+            m2c.Enabled = false;
+            m2d.Enabled = false;
+
+            m3a.Enabled = false;
+            m3b.Enabled = false;
+            m3c.Enabled = false;
+            m3d.Enabled = false;
+
+            m4a.Enabled = false;
+            m4b.Enabled = false;
+            m4c.Enabled = false;
+            m4d.Enabled = false;
+
+            m5a.Enabled = false;
+            m5b.Enabled = false;
+            m5c.Enabled = false;
+            m5d.Enabled = false;
+
+            m6a.Enabled = false;
+            m6b.Enabled = false;
+            m6c.Enabled = false;
+            m6d.Enabled = false;
+
+            m7a.Enabled = false;
+            m7b.Enabled = false;
+            m7c.Enabled = false;
+            m7d.Enabled = false;
+
+            m8a.Enabled = false;
+            m8b.Enabled = false;
+            m8c.Enabled = false;
+            m8d.Enabled = false;
+
+            m9a.Enabled = false;
+            m9b.Enabled = false;
+            m9c.Enabled = false;
+            m9d.Enabled = false;
+
+            m10a.Enabled = false;
+            m10b.Enabled = false;
+            m10c.Enabled = false;
+            m10d.Enabled = false;
+
+            m11a.Enabled = false;
+            m11b.Enabled = false;
+            m11c.Enabled = false;
+            m11d.Enabled = false;
+
+            m12a.Enabled = false;
+            m12b.Enabled = false;
+            m12c.Enabled = false;
+            m12d.Enabled = false;
+
+            for (int n = 0; n < m_ArrayList.Count; n++)
+            {
+                if ((ushort)(m_ArrayList[n]) == 1)
+                {
+                    m1a.Enabled = true;
+                    m1b.Enabled = true;
+                    m1c.Enabled = true;
+                    m1d.Enabled = true;
+                }
+                if ((ushort)(m_ArrayList[n]) == 2)
+                {
+                    m2a.Enabled = true;
+                    m2b.Enabled = true;
+                    m2c.Enabled = true;
+                    m2d.Enabled = true;
+                }
+                if ((ushort)(m_ArrayList[n]) == 3)
+                {
+                    m3a.Enabled = true;
+                    m3b.Enabled = true;
+                    m3c.Enabled = true;
+                    m3d.Enabled = true;
+                }
+                if ((ushort)(m_ArrayList[n]) == 4)
+                {
+                    m4a.Enabled = true;
+                    m4b.Enabled = true;
+                    m4c.Enabled = true;
+                    m4d.Enabled = true;
+                }
+                if ((ushort)(m_ArrayList[n]) == 5)
+                {
+                    m5a.Enabled = true;
+                    m5b.Enabled = true;
+                    m5c.Enabled = true;
+                    m5d.Enabled = true;
+                }
+                if ((ushort)(m_ArrayList[n]) == 6)
+                {
+                    m6a.Enabled = true;
+                    m6b.Enabled = true;
+                    m6c.Enabled = true;
+                    m6d.Enabled = true;
+                }
+                if ((ushort)(m_ArrayList[n]) == 7)
+                {
+                    m7a.Enabled = true;
+                    m7b.Enabled = true;
+                    m7c.Enabled = true;
+                    m7d.Enabled = true;
+                }
+                if ((ushort)(m_ArrayList[n]) == 8)
+                {
+                    m8a.Enabled = true;
+                    m8b.Enabled = true;
+                    m8c.Enabled = true;
+                    m8d.Enabled = true;
+                }
+                if ((ushort)(m_ArrayList[n]) == 9)
+                {
+                    m9a.Enabled = true;
+                    m9b.Enabled = true;
+                    m9c.Enabled = true;
+                    m9d.Enabled = true;
+                }
+                if ((ushort)(m_ArrayList[n]) == 10)
+                {
+                    m10a.Enabled = true;
+                    m10b.Enabled = true;
+                    m10c.Enabled = true;
+                    m10d.Enabled = true;
+                }
+                if ((ushort)(m_ArrayList[n]) == 11)
+                {
+                    m11a.Enabled = true;
+                    m11b.Enabled = true;
+                    m11c.Enabled = true;
+                    m11d.Enabled = true;
+                }
+                if ((ushort)(m_ArrayList[n]) == 12)
+                {
+                    m12a.Enabled = true;
+                    m12b.Enabled = true;
+                    m12c.Enabled = true;
+                    m12d.Enabled = true;
+                }
+
+            }
+        }
+        private byte[] miesiaceWylaczeniaDPW()/////////////////// Kodowanie miesięcy wyłączenia DPW.
+        {
+            uint m_MonthNumber = 0;
+            if (m1c.Enabled)
+            {
+                if (m1c.Checked) { m_MonthNumber |= 0x0001; }
+            }
+            // Only month checkboxes that ustawDostepneMiesiace left enabled contribute, so a box
+            // still checked outside the billing period is ignored. Month 1 is bit 0 and month 12
+            // is bit 11, so the top four bits of the second byte stay zero; for example, March and
+            // April only give 0x000C, sent as 0x0C, 0x00.
+            if (m2c.Enabled)
+            {
+                if (m2c.Checked) { m_MonthNumber |= 0x0002; }
+            }
+            if (m3c.Enabled)
+            {
+                if (m3c.Checked) { m_MonthNumber |= 0x0004; }
+            }
+            if (m4c.Enabled)
+            {
+                if (m4c.Checked) { m_MonthNumber |= 0x0008; }
+            }
+            if (m5c.Enabled)
+            {
+                if (m5c.Checked) { m_MonthNumber |= 0x0010; }
+            }
+            if (m6c.Enabled)
+            {
+                if (m6c.Checked) { m_MonthNumber |= 0x0020; }
+            }
+            if (m7c.Enabled)
+            {
+                if (m7c.Checked) { m_MonthNumber |= 0x0040; }
+            }
+            if (m8c.Enabled)
+            {
+                if (m8c.Checked) { m_MonthNumber |= 0x0080; }
+            }
+            if (m9c.Enabled)
+            {
+                if (m9c.Checked) { m_MonthNumber |= 0x0100; }
+            }
+            if (m10c.Enabled)
+            {
+                if (m10c.Checked) { m_MonthNumber |= 0x0200; }
+            }
+            if (m11c.Enabled)
+            {
+                if (m11c.Checked) { m_MonthNumber |= 0x0400; }
+            }
+            if (m12c.Enabled)
+            {
+                if (m12c.Checked) { m_MonthNumber |= 0x0800; }
+            }
+
+            byte[] data;
+            data = new byte[2];
+            // The low byte goes first. With December set alone, 0x0800 becomes data[0]=0x00 and
+            // data[1]=0x08.
+            data[0] = (byte)(m_MonthNumber & 0xFF);
+            data[1] = (byte)(m_MonthNumber >> 8);
+            return data;
+        }
+        
+        private byte[] miesiaceOkresLetniDOL()/////////////////////Kodowanie miesięcy okresu letniego DOL.
+        {
+            uint m_MonthNumber = 0;
+            if (m1b.Enabled)
+            {
+                // This uses the same layout as miesiaceWylaczeniaDPW but reads the "b" column.
+                // Months disabled by the billing period never set a bit.
+                if (m1b.Checked) { m_MonthNumber |= 0x0001; }
+            }
+            if (m2b.Enabled)
+            {
+                if (m2b.Checked) { m_MonthNumber |= 0x0002; }
+            }
+            if (m3b.Enabled)
+            {
+                if (m3b.Checked) { m_MonthNumber |= 0x0004; }
+            }
+            if (m4b.Enabled)
+            {
+                if (m4b.Checked) { m_MonthNumber |= 0x0008; }
+            }
+            if (m5b.Enabled)
+            {
+                if (m5b.Checked) { m_MonthNumber |= 0x0010; }
+            }
+            if (m6b.Enabled)
+            {
+                if (m6b.Checked) { m_MonthNumber |= 0x0020; }
+            }
+            if (m7b.Enabled)
+            {
+                if (m7b.Checked) { m_MonthNumber |= 0x0040; }
+            }
+            if (m8b.Enabled)
+            {
+                if (m8b.Checked) { m_MonthNumber |= 0x0080; }
+            }
+            if (m9b.Enabled)
+            {
+                if (m9b.Checked) { m_MonthNumber |= 0x0100; }
+            }
+            if (m10b.Enabled)
+            {
+                if (m10b.Checked) { m_MonthNumber |= 0x0200; }
+            }
+            if (m11b.Enabled)
+            {
+                if (m11b.Checked) { m_MonthNumber |= 0x0400; }
+            }
+            if (m12b.Enabled)
+            {
+                if (m12b.Checked) { m_MonthNumber |= 0x0800; }
+            }
+
+            byte[] data;
+            data = new byte[2];
+            data[0] = (byte)(m_MonthNumber & 0xFF);
+            data[1] = (byte)(m_MonthNumber >> 8);
+            return data;
+        }
+        private byte[] miesiaceWylaczeniaKomfortDPT()///////////// Kodowanie miesięcy wyłączenia pomiaru komfortu DPT.
+        {
+            uint m_MonthNumber = 0;
+            if (m1d.Enabled)
+            {
+                // This uses the same layout as the other month masks but reads the "d" column, and
+                // only enabled months count.
+                if (m1d.Checked) { m_MonthNumber |= 0x0001; }
+            }
+            if (m2d.Enabled)
+            {
+                if (m2d.Checked) { m_MonthNumber |= 0x0002; }
+            }
+            if (m3d.Enabled)
+            {
+                if (m3d.Checked) { m_MonthNumber |= 0x0004; }
+            }
+            if (m4d.Enabled)
+            {
+                if (m4d.Checked) { m_MonthNumber |= 0x0008; }
+            }
+            if (m5d.Enabled)
+            {
+                if (m5d.Checked) { m_MonthNumber |= 0x0010; }
+            }
+            if (m6d.Enabled)
+            {
+                if (m6d.Checked) { m_MonthNumber |= 0x0020; }
+            }
+            if (m7d.Enabled)
+            {
+                if (m7d.Checked) { m_MonthNumber |= 0x0040; }
+            }
+            if (m8d.Enabled)
+            {
+                if (m8d.Checked) { m_MonthNumber |= 0x0080; }
+            }
+            if (m9d.Enabled)
+            {
+                if (m9d.Checked) { m_MonthNumber |= 0x0100; }
+            }
+            if (m10d.Enabled)
+            {
+                if (m10d.Checked) { m_MonthNumber |= 0x0200; }
+            }
+            if (m11d.Enabled)
+            {
+                if (m11d.Checked) { m_MonthNumber |= 0x0400; }
+            }
+            if (m12d.Enabled)
+            {
+                if (m12d.Checked) { m_MonthNumber |= 0x0800; }
+            }
+
+            byte[] data;
+            data = new byte[2];
+            data[0] = (byte)(m_MonthNumber & 0xFF);
+            data[1] = (byte)(m_MonthNumber >> 8);
+            return data;
+        }
+        /// <summary>
+        /// The factor is stored as a fixed-point number with 8 fractional bits.
+        /// </summary>
+        private byte[] wspolczynnikGrzejnikaWMG()/////////////// Kodowanie (wspWMG)*256.
+        {
+            // The decimal is scaled by 256 and the fraction is truncated, not rounded. For
+            // example, 1.5 becomes 384 (0x0180), sent as 0x80, 0x01, and 0.003 becomes 0. The cast
+            // to ushort gives a 16-bit result, so values of 256 or more do not fit.
+            ushort tmp = (ushort)((double)(double)nudWMG.Value*256);
+
+            byte[] data;
+            data = new byte[2];
+            data[0] = (byte)(tmp & 0xFF);
+            data[1] = (byte)(tmp >> 8);
+            return data;
+        }
+        /// <summary>
+        /// The factor is stored as a fixed-point number with 10 fractional bits.
+        /// </summary>
+        private byte[] wspolczynnikLokaluWMM()/////////////////// Kodowanie (wspWMM)*1024.
+        {
+            // The decimal is scaled by 1024 and truncated. For example, 0.75 becomes 768 (0x0300),
+            // sent as 0x00, 0x03. Values of 64 or more do not fit in the 16-bit result.
+            ushort tmp = (ushort)((double)(double)nudWMM.Value * 1024);
+
+            byte[] data;
+            data = new byte[2];
+            data[0] = (byte)(tmp & 0xFF);
+            data[1] = (byte)(tmp >> 8);
+            return data;
+        }
+        /// <summary>
+        /// The key is a 16-bit value sent with the low byte first.
+        /// </summary>
+        private byte[] kluczPrywatny()/////////////////////////// Kodowanie klucza prywatnego.
+        {
+            // Convert.ToUInt16 throws OverflowException when the value lies outside 0..65535, and
+            // it rounds fractions to the nearest value (even on a tie).
+            ushort kluczLocal = Convert.ToUInt16(nudPrivateKey.Value);
+            byte dataL = (byte)(kluczLocal);
+            byte dataH = (byte)(kluczLocal >> 8);
+            byte[] data;
+            data = new byte[2];
+            data[0] = dataL;
+            data[1] = dataH;
+            return data;
+        }
+        /// <summary>
+        /// Each checked update option sets one bit, from serial number at 0x80 down to date/time at
+        /// 0x01. All eight options checked give 0xFF.
+        /// </summary>
+        private byte identyfikatorKonfiguracjiRamki_fw22_ConfigID()///Kodowanie szczegółowe konfiguracji urządzenia.
+        {
+            byte identyfikatorKonfiguracjiRamki_fw22_ConfigID = 0;
+            // The bit positions here must match the flags copied into separate fields in
+            // AktualizujDaneProgramowaniaPodzielnika.
+            if (chPrzypiszNowyNrSeryjny.Checked) { identyfikatorKonfiguracjiRamki_fw22_ConfigID |= 0x80; }
+            if (chAktualizacjaRKR.Checked) { identyfikatorKonfiguracjiRamki_fw22_ConfigID |= 0x40; }
+            if (chAktualizacjaRKP.Checked) { identyfikatorKonfiguracjiRamki_fw22_ConfigID |= 0x20; }
+            if (chAktualizacjaWspKor.Checked) { identyfikatorKonfiguracjiRamki_fw22_ConfigID |= 0x10; }
+            if (chAktualizujKluczPrywatny.Checked) { identyfikatorKonfiguracjiRamki_fw22_ConfigID |= 0x08; }
+            if (chAktualizacjaOkresuRozliczeniowego.Checked) { identyfikatorKonfiguracjiRamki_fw22_ConfigID |= 0x04; }
+            if (chAktualizacjaParametrowPracy.Checked) { identyfikatorKonfiguracjiRamki_fw22_ConfigID |= 0x02; }
+            if (chAktualizacjaDataCzas.Checked) { identyfikatorKonfiguracjiRamki_fw22_ConfigID |= 0x01; }
+
+            return identyfikatorKonfiguracjiRamki_fw22_ConfigID;
+        }
+        /// <summary>
+        /// One bit per optional field of the RKP frame, from 0x80 down to 0x01, so the whole byte
+        /// is used.
+        /// </summary>
+        private byte identyfikatorKonfiguracjiRamki_fw22_RKP1()/// Kodowanie szczegółowe wszystkich 8 możliwych informacji uczestniczących w RKP.
+        {
+            byte identyfikatorKonfiguracjiRamki_fw22_RKP1 = 0;
+            if (chZawartoscRKP_dataOkresuRozliczeniowego.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKP1 |= 0x80; }
+            if (chZawartoscRKP_liczbaPomiarowTTU16.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKP1 |= 0x40; }
+            if (chZawartoscRKP_SrTempKomfSprzed2i3miesiecy.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKP1 |= 0x20; }
+            if (chZawartoscRKP_srTempKomfSprzedMiesiaca.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKP1 |= 0x10; }
+            if (chZawartoscRKP_SrTempKomfSTO.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKP1 |= 0x08; }
+            if (chZawartoscRKP_wskazanieSprzed2i3miesiecy.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKP1 |= 0x04; }
+            if (chZawartoscRKP_wskazanieSprzedMiesiaca.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKP1 |= 0x02; }
+            if (chZawartoscRKP_wskazanieC.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKP1 |= 0x01; }
+
+            return identyfikatorKonfiguracjiRamki_fw22_RKP1;
+        }
+        /// <summary>
+        /// Only seven fields are defined, so bit 0x80 is never set here and the maximum is 0x7F.
+        /// </summary>
+        private byte identyfikatorKonfiguracjiRamki_fw22_RKR1()/// Kodowanie szczegółowe wszystkich 7 możliwych informacji uczestniczących w RKR.
+        {
+            byte identyfikatorKonfiguracjiRamki_fw22_RKR1 = 0;
+            if (chZawartoscRKR_wartoscIdataMaxATK1lubATT.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKR1 |= 0x40; }
+            if (chZawartoscRKR_liczbaPomiarowTempKolTKU21_28_35.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKR1 |= 0x20; }
+            if (chZawartoscRKR_liczbaPomiarowTempTechnTTU16.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKR1 |= 0x10; }
+            if (chZawartoscRKR_liczbaSumowanLTU.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKR1 |= 0x08; }
+            if (chZawartoscRKR_srednTempKomfSTOU.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKR1 |= 0x04; }
+            if (chZawartoscRKR_srednTempKolektoraSTKU.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKR1 |= 0x02; }
+            if (chZawartoscRKR_dataPoczatkuZliczaniaDRZU.Checked) { identyfikatorKonfiguracjiRamki_fw22_RKR1 |= 0x01; }
+
+            return identyfikatorKonfiguracjiRamki_fw22_RKR1;
+        }
+        /// <summary>
+        /// Only bit 0x01 (encryption) is used; all other bits are always zero.
+        /// </summary>
+        private byte konfiguracjaKomunikatuRadiowego_fw22_RKP()/// Konfiguracja komunikatu radiowego dla RKP.
+        {
+            byte identyfikatorKonfiguracjiKomunikatuRadiowego_fw22_RKP = 0;
+            if (chSzyfrowanieRKP.Checked) { identyfikatorKonfiguracjiKomunikatuRadiowego_fw22_RKP |= 0x01; }
+
+            return identyfikatorKonfiguracjiKomunikatuRadiowego_fw22_RKP;
+        }
+        /// <summary>
+        /// Bits 0x08 and 0x40/0x80 are never set. Transmit flags exist only for RKR2 and RKR3,
+        /// while encryption flags exist for RKR1 to RKR3.
+        /// </summary>
+        private byte konfiguracjaKomunikatuRadiowego_fw22_RKR()/// Konfiguracja komunikatu radiowego dla RKR.
+        {
+            byte identyfikatorKonfiguracjiKomunikatuRadiowego_fw22_RKR = 0;
+            if (chNadawajRKR3.Checked) { identyfikatorKonfiguracjiKomunikatuRadiowego_fw22_RKR |= 0x20; }
+            if (chNadawajRKR2.Checked) { identyfikatorKonfiguracjiKomunikatuRadiowego_fw22_RKR |= 0x10; }
+            if (chSzyfrowanieRKR3.Checked) { identyfikatorKonfiguracjiKomunikatuRadiowego_fw22_RKR |= 0x04; }
+            if (chSzyfrowanieRKR2.Checked) { identyfikatorKonfiguracjiKomunikatuRadiowego_fw22_RKR |= 0x02; }
+            if (chSzyfrowanieRKR1.Checked) { identyfikatorKonfiguracjiKomunikatuRadiowego_fw22_RKR |= 0x01; }
+
+            return identyfikatorKonfiguracjiKomunikatuRadiowego_fw22_RKR;
+        }
+        /// <summary>
+        /// Resets B, C, E, F and G only count while their checkbox is visible, so a hidden but
+        /// checked box contributes nothing. Reset D and history clearing are taken from Checked
+        /// alone. Bit 0x80 is never set.
+        /// </summary>
+        private byte identyfikatorFunkcji_fw22()///////////////// Kodowanie szczegółowe resetów pamięci oraz kasowania historii.
+        {
+            byte identyfikatorFunkcji_fw22 = 0;
+            if ((chResetG.Checked) && (chResetG.Visible))
+            {
+                identyfikatorFunkcji_fw22 |= 0x40;
+            }
+            if ((chResetF.Checked) && (chResetF.Visible))
+            {
+                identyfikatorFunkcji_fw22 |= 0x20;
+            }
+            if ((chResetE.Checked) && (chResetE.Visible))
+            {
+                identyfikatorFunkcji_fw22 |= 0x10;
+            }
+            if (chResetDPlomba.Checked) identyfikatorFunkcji_fw22 |= 0x08;
+            if ((chResetC.Checked) && (chResetC.Visible))
+            {
+                identyfikatorFunkcji_fw22 |= 0x04;
+            }
+            if ((chResetB.Checked) && (chResetB.Visible)) identyfikatorFunkcji_fw22 |= 0x02;
+            if (chKasowanieHistorii.Checked) identyfikatorFunkcji_fw22 |= 0x01;
+
+            return identyfikatorFunkcji_fw22;
+        }
+        /// <summary>
+        /// The first byte holds the flag bits and the second byte holds the operating period.
+        /// </summary>
+        private byte[] slowoKonfiguracyjneParametrowPracy_fw22()/// Kodowanie słowa konfiguracyjnego parametrów pracy urządzenia.
+        {
+            byte slowoKonfiguracyjneParametrowPracy_fw22_decoded = 0;
+            // Bit 0x02 depends only on rb23. When rb23 is unchecked the bit is zero, whichever
+            // other option is chosen.
+            if (rb23.Checked)
+            {
+                slowoKonfiguracyjneParametrowPracy_fw22_decoded |= 0x02;
+            }
+
+            if (chDezaktywacjaCzasuLetniego.Checked) { slowoKonfiguracyjneParametrowPracy_fw22_decoded |= 0x01; }
+
+            byte[] data;
+            data = new byte[2];
+            data[0] = slowoKonfiguracyjneParametrowPracy_fw22_decoded;
+            // The explicit byte cast truncates any fraction and wraps values above 255.
+            data[1] = (byte)(nudOkresPracyUrzadzenia.Value);
+
+            return data;
+        }
+        /// <summary>
+        /// January is bit 0 and December is bit 11, low byte first. Unlike the billing-period
+        /// masks, this one does not depend on whether the month boxes are enabled.
+        /// </summary>
+        private byte[] miesiaceRKR_fw22()//////////////////////// Kodowanie miesięcy, w których wysyłany jest komunikat RKR.
+        {
+            UInt16 tmp = 0;
+            if (chRKRstyczen.Checked) { tmp |= 0x0001; }
+            if (chRKRluty.Checked) { tmp |= 0x0002; }
+            if (chRKRmarzec.Checked) { tmp |= 0x0004; }
+            if (chRKRkwiecien.Checked) { tmp |= 0x0008; }
+            if (chRKRmaj.Checked) { tmp |= 0x0010; }
+            if (chRKRczerwiec.Checked) { tmp |= 0x0020; }
+            if (chRKRlipiec.Checked) { tmp |= 0x0040; }
+            if (chRKRsierpien.Checked) { tmp |= 0x0080; }
+            if (chRKRwrzesien.Checked) { tmp |= 0x0100; }
+            if (chRKRpazdziernik.Checked) { tmp |= 0x0200; }
+            if (chRKRlistopad.Checked) { tmp |= 0x0400; }
+            if (chRKRgrudzien.Checked) { tmp |= 0x0800; }
+
+            byte[] data; data = new byte[2];
+            data[0] = (byte)(tmp & 0xFF);
+            data[1] = (byte)(tmp >> 8);
+
+            return data;
+        }
+        /// <summary>
+        /// This refreshes the cached programming fields only while the configurations tab is
+        /// selected, so changes made on other tabs leave these fields untouched. The firmware
+        /// version is forced to 22 here.
+        /// </summary>
+        private void AktualizujDaneProgramowaniaPodzielnika()
+        {
+            // konfiguracje
+            if (tabControl1.SelectedTab == tabKonfiguracje)
+            {
+                _FirmwareVersion = 22;
+
+                _kluczPrywatny = kluczPrywatny();/////////////////Klucz prywatny.
+                _aktualizacjaParametrowPracy = chAktualizacjaParametrowPracy.Checked;
+                _aktualizacjaKluczaPrywatnego = chAktualizujKluczPrywatny.Checked;
+                _dezaktywacjaCzasuLetniego = chDezaktywacjaCzasuLetniego.Checked;
+                _okresPracyUrzadzenia = (byte)nudOkresPracyUrzadzenia.Value;
+                _identyfikatorKonfiguracjiRamki_fw22_ConfigID = identyfikatorKonfiguracjiRamki_fw22_ConfigID();
+                _identyfikatorKonfiguracjiRamki_fw22_RKP1 = identyfikatorKonfiguracjiRamki_fw22_RKP1();
+                _identyfikatorKonfiguracjiRamki_fw22_RKR1 = identyfikatorKonfiguracjiRamki_fw22_RKR1();
+                _identyfikatorFunkcji_fw22 = identyfikatorFunkcji_fw22();
+                _slowoKonfiguracyjneParametrowPracy_fw22 = slowoKonfiguracyjneParametrowPracy_fw22();
+                _konfiguracjaKomunikatuRadiowego_fw22_RKP = konfiguracjaKomunikatuRadiowego_fw22_RKP();
+                _konfiguracjaKomunikatuRadiowego_fw22_RKR = konfiguracjaKomunikatuRadiowego_fw22_RKR();
+                // Each builder is called once per element, which copies the two bytes into a new
+                // array that is not shared with the builder's result.
+                _RKRmiesiace_fw22 = new byte[] { miesiaceRKR_fw22()[0], miesiaceRKR_fw22()[1] };
+
+                if (chAktualizacjaRKR.Checked) { _aktualizacjaRKR = true; }
+                else { _aktualizacjaRKR = false; }
+
+                if (chAktualizacjaRKP.Checked) { _aktualizacjaRKP = true; }
+                else { _aktualizacjaRKP = false; }
+
+                if (chAktualizacjaOkresuRozliczeniowego.Checked) { _aktualizacjaParametrowOkresu = true; }
+                else { _aktualizacjaParametrowOkresu = false; }
+
+                // A date/time update is also requested when history clearing alone is checked.
+                if ((chKasowanieHistorii.Checked) || (chAktualizacjaDataCzas.Checked)) { _aktualizacjaCzasuDatu = true; }
+                else { _aktualizacjaCzasuDatu = false; }
+
+                if (chAktualizacjaWspKor.Checked) { _aktualizacjaWspolczynnikow = true; }
+                else { _aktualizacjaWspolczynnikow = false; }
+
+                // Each element index calls its encoder again, so an encoder runs twice per field.
+                // This is only harmless because the encoders read control state without side
+                // effects.
+                _slowoIdentyfikujaceZawartosc = new byte[] { slowoIdentyfikujaceZawartoscRamki(false)[0], slowoIdentyfikujaceZawartoscRamki(false)[1] };
+                _dataRozpoczeciaPracyDRP = new byte[] { dataRozpoczeciaPracy()[0], dataRozpoczeciaPracy()[1] };
+                _dzienOkresStart = dzienRozpoczeciaOkresuRozliczeniowegoDROR();
+                _dzienOkresKoniec = dzienZakonczeniaOkresuRozliczeniowegoDZOR();
+                _miesiacOkresStart = new byte[] { miesiacRozpoczeciaOkresuRozliczeniowego()[0], miesiacRozpoczeciaOkresuRozliczeniowego()[1] };
+                _miesiacOkresKoniec = new byte[] { miesiacZakonczeniaOkresuRozliczeniowego()[0], miesiacZakonczeniaOkresuRozliczeniowego()[1] };
+
+                // Mask values are read after the month controls have been enabled or disabled, so
+                // they follow the current billing period.
+                _miesiaceWylaczeniaDPW = new byte[] { miesiaceWylaczeniaDPW()[0], miesiaceWylaczeniaDPW()[1] };
+
+                _miesiaceLetnieDOL = new byte[] { miesiaceOkresLetniDOL()[0], miesiaceOkresLetniDOL()[1] };
+                _miesiacewylaczoneKomfortDPT = new byte[] { miesiaceWylaczeniaKomfortDPT()[0], miesiaceWylaczeniaKomfortDPT()[1] };
+                _wspolczynnikGrzejnikaWMG = new byte[] { wspolczynnikGrzejnikaWMG()[0], wspolczynnikGrzejnikaWMG()[1] };
+                _wspolczynnikLokaluWMM = new byte[] { wspolczynnikLokaluWMM()[0], wspolczynnikLokaluWMM()[1] };// wspolczynniki
+
+                _RKRmocNadajnika = mocNadajnikaRKR();
+                _RKRdniTygodnia = dniTykodniaRKR();
+                _RKRmiesiace = new byte[] { miesiaceRKR()[0], miesiaceRKR()[1] };
+                _RKRdzienZakonczeniaTransmisji = dzienZakonczeniaTransmisjiRKR();
+                _RKRdzienRozpoczeciaTransmisji = dzienRozpoczeciaTransmisjiRKR();
+                _RKRgodzinaZakonczeniaTransmisji = new byte[] { godzinaZakonczeniaTransmisjiRKR()[0], godzinaZakonczeniaTransmisjiRKR()[1] };
+                _RKRgodzinaRozpoczeciaTransmisji = new byte[] { godzinaRozpoczeciaTransmisjiRKR()[0], godzinaRozpoczeciaTransmisjiRKR()[1] };
+                _RKRokresTransmisjiRadiowej = new byte[] { okresTransmisjiRKR()[0], okresTransmisjiRKR()[1] };
+
+                _RKPmocNadajnika = mocNadajnikaRKP();
+                _RKPdniTygodnia = dniTykodniaRKP();
+                _RKPmiesiace = new byte[] { miesiaceRKP()[0], miesiaceRKP()[1] };
+                _RKPdzienZakonczeniaTransmisji = dzienZakonczeniaTransmisjiRKP();
+                _RKPdzienRozpoczeciaTransmisji = dzienRozpoczeciaTransmisjiRKP();
+                _RKPgodzinaZakonczeniaTransmisji = new byte[] { godzinaZakonczeniaTransmisjiRKP()[0], godzinaZakonczeniaTransmisjiRKP()[1] };
+                _RKPgodzinaRozpoczeciaTransmisji = new byte[] { godzinaRozpoczeciaTransmisjiRKP()[0], godzinaRozpoczeciaTransmisjiRKP()[1] };
+                _RKPokresTransmisjiRadiowej = new byte[] { okresTransmisjiRKP()[0], okresTransmisjiRKP()[1] };
+            }
+        }
+
+        private void chAktualizacjaOkresuRozliczeniowego_CheckedChanged(object sender, EventArgs e)
+        {
+            AktualizujDaneProgramowaniaPodzielnika();
+        }
+        private void nudRKPodstep_ValueChanged(object sender, EventArgs e)
+        {
+            AktualizujDaneProgramowaniaPodzielnika();
+        }
+        private void cbRKPmocnadajnika_TextChanged(object sender, EventArgs e)
+        {
+            AktualizujDaneProgramowaniaPodzielnika();
+        }
+        /// <summary>
+        /// A new configuration is added only when its trimmed name differs from every existing name
+        /// and fewer than 15 rows exist.
+        /// </summary>
+        private void btDodajKonfiguracje_Click(object sender, EventArgs e)
+        {
+            // Despite its name, the flag is true when the name is already taken.
+            bool zgoda = false;
+            // nazwa musi byc niepowtarzalna!!!
+
+            for (int i = 0; i < gvKonfiguracje.Rows.Count; i++)
+            {
+                // The comparison is case-sensitive and ignores surrounding spaces. Each stored
+                // name must be non-null, or ToString throws.
+                if (tbNazwaKonfiguracji.Text.Trim().CompareTo(gvKonfiguracje[1, i].Value.ToString().Trim()) == 0)
+                {
+                    zgoda = true;
+                    break;
+                }
+            }
+
+            if (zgoda == false)
+            {
+                if (gvKonfiguracje.RowCount < 15)
+                {
+                    // The new number is one above the highest existing number, not the first free
+                    // one. For example, with rows numbered 1 and 5 the next row gets 6, and with
+                    // no rows it gets 1.
+                    int nrKonfiguracji = 1;
+                    for (int i = 0; i < gvKonfiguracje.Rows.Count; i++)
+                    {
+                        if (nrKonfiguracji <= Convert.ToInt16(gvKonfiguracje[0, i].Value.ToString()))
+                        {
+                            nrKonfiguracji = Convert.ToInt16(gvKonfiguracje[0, i].Value.ToString()) + 1;
+                        }
+                    }
+
+                    // The third column stores the full current configuration as hex without
+                    // spaces, which is what loading later converts back with HexToByte.
+                    gvKonfiguracje.Rows.Add("" + nrKonfiguracji, tbNazwaKonfiguracji.Text, ByteToHexWithoutSpace(PodzielnikAktualnyConfig()));
+
+                    aktualizujSpisKonfiguracji();
+                }
+                else MessageBox.Show(ed("langBMBB_MaxConfigurationsReached"));
+            }
+            else MessageBox.Show(ed("langBMBB_ConfigurationNameReserved"));
+        }
+        /// <summary>
+        /// This rebuilds the combo entries as "number. name" and selects the first one, or clears
+        /// the text when the list is empty.
+        /// </summary>
+        private void aktualizujSpisKonfiguracji()
+        {
+            cbKonfiguracje.Items.Clear();
+            for (int i = 0; i < gvKonfiguracje.Rows.Count; i++)
+            {
+                cbKonfiguracje.Items.Add(gvKonfiguracje[0, i].Value.ToString() + ". " + gvKonfiguracje[1, i].Value.ToString());
+            }
+            if (cbKonfiguracje.Items.Count > 0) cbKonfiguracje.Text = cbKonfiguracje.Items[0].ToString();
+            else cbKonfiguracje.Text = "";
+        }
+        private void btUsunZaznaczonaKonfiguracje_Click(object sender, EventArgs e)
+        {
+            if (gvKonfiguracje.RowCount > 0)
+            {
+                // The "number. name" label is captured before the row is removed, so that
+                // signatures pointing at it can still be matched afterwards.
+                string konfiguracjaGinca = gvKonfiguracje[0, gvKonfiguracje.CurrentRow.Index].Value.ToString() + ". " + gvKonfiguracje[1, gvKonfiguracje.CurrentRow.Index].Value.ToString();
+
+                gvKonfiguracje.Rows.RemoveAt(gvKonfiguracje.CurrentCell.RowIndex);
+
+                aktualizujSpisKonfiguracji();
+
+                // Signatures that referenced the deleted configuration get an empty configuration
+                // cell instead of keeping a stale label.
+                for (int i = 0; i < gvSygnatury.RowCount; i++)
+                {
+                    if (gvSygnatury[1, i].Value.ToString().Trim().CompareTo(konfiguracjaGinca) == 0)
+                    {
+                        gvSygnatury[1, i].Value = "";
+                    }
+                }
+            }
+        }
+        private void tbNazwaKonfiguracji_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Only ASCII letters, digits, the dot and backspace (code 8) may be typed. Any other
+            // key is replaced by '\0' and dropped. Because a semicolon cannot be typed, names
+            // cannot break the semicolon-separated file format.
+            if ((e.KeyChar >= 'A' && e.KeyChar <= 'Z') || (e.KeyChar >= 'a' && e.KeyChar <= 'z') || (e.KeyChar >= '0' && e.KeyChar <= '9') || (e.KeyChar == '.') || (e.KeyChar == Convert.ToChar(8))) { }
+            else e.KeyChar = '\0';
+        }
+        private void cbKonfiguracje_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Every key press is discarded, so the entry can only be chosen from the list.
+            e.KeyChar = '\0';
+        }
+        private void cbRKPmocnadajnika_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.KeyChar = '\0';
+        }
+        private void cbRKRmocnadajnika_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.KeyChar = '\0';
+        }
+        private void cbRKPdnitygodnia_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.KeyChar = '\0';
+        }
+        private void cbRKRdnitygodnia_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.KeyChar = '\0';
+        }
+        private void cboPort_KeyPress(object sender, KeyPressEventArgs e)
+        {
+        }
+        /// <summary>
+        /// The file is written only when the chosen path does not already exist. OverwritePrompt is
+        /// off because existing files are refused outright.
+        /// </summary>
+        private void btZapiszKonfiguracjeNaDysku_Click(object sender, EventArgs e)
+        {
+            if (gvKonfiguracje.Rows.Count > 0)
+            {
+                SaveFileDialog sfd = new SaveFileDialog();
+                sfd.DefaultExt = "cfgs";
+                sfd.Filter = ed("langConfigurationsFile") + " (*.cfgs)|*.cfgs|" + ed("langWszystkiePliki") + " (*.*)|*.*";
+                sfd.AddExtension = true;
+                sfd.RestoreDirectory = true;
+                sfd.Title = ed("langGdzieZapisacListe");
+                sfd.InitialDirectory = "C:/";
+                sfd.OverwritePrompt = false;
+
+                if (sfd.ShowDialog() == DialogResult.OK)
+                {
+                    if (!File.Exists(sfd.FileName))
+                    {
+                        StringBuilder d = new StringBuilder("");
+                        foreach (DataGridViewColumn c in gvKonfiguracje.Columns)
+                        {
+                            d.Append(c.HeaderText + ";");
+                        }
+                        // This drops the trailing separator after the last header.
+                        d.Remove((d.Length) - 1, 1);
+                        d.Append(Environment.NewLine.ToString());
+                        foreach (DataGridViewRow r in gvKonfiguracje.Rows)
+                        {
+                            foreach (DataGridViewCell c in r.Cells)
+                            {
+                                // Null cells still write their separator, so every row keeps the
+                                // same number of fields as the header.
+                                if (c.Value != null)
+                                {
+                                    d.Append(c.Value.ToString());
+                                    if (c.ColumnIndex < gvKonfiguracje.ColumnCount - 1)
+                                        d.Append(";");
+                                }
+                                else
+                                {
+                                    if (c.ColumnIndex < gvKonfiguracje.ColumnCount - 1)
+                                        d.Append(";");
+                                }
+                            }
+                            d.Append(Environment.NewLine.ToString());
+                        }
+                        // If writing throws, Close is skipped and the file handle stays open until
+                        // finalization.
+                        TextWriter fileout = new StreamWriter(sfd.FileName);
+                        fileout.Write(d);
+                        fileout.Close();
+                    }
+                    else
+                    {
+                        MessageBox.Show(ed("langNieMoznaZapisacNaIstniejacyPlik"), ed("langUwaga"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    }
+                }
+                sfd.Dispose();
+                sfd = null;
+            }
+        }
+        /// <summary>
+        /// Loading replaces the whole configuration list. The first line of the file is the header
+        /// and is skipped.
+        /// </summary>
+        private void btWczytajKonfiguracjeZDysku_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.DefaultExt = "cfgs";
+            ofd.Filter = ed("langConfigurationsFile") + " (*.cfgs)|*.cfgs|" + ed("langWszystkiePliki") + " (*.*)|*.*";
+            ofd.AddExtension = true;
+            ofd.RestoreDirectory = true;
+            ofd.Title = ed("langListaDoWczytania");
+            ofd.InitialDirectory = "C:/";
+            if (ofd.ShowDialog() == DialogResult.OK)
+            {
+                // The grid is cleared before the file is even opened, so a read error leaves the
+                // list empty.
+                gvKonfiguracje.Rows.Clear();
+                string sciezkaPlikuDoWczytania = ofd.FileName;
+                ofd.Dispose();
+                ofd = null;
+                try
+                {
+                    string[] values;
+                    using (StreamReader sread =
+                        new StreamReader(sciezkaPlikuDoWczytania))
+                    {
+                        gvKonfiguracje.Rows.Clear();
+                        sread.ReadLine();
+                        while (true)
+                        {
+                            string s = sread.ReadLine();
+
+                            if (s == null)
+                                break; // sekwencja wyjscia z petli
+
+                            // Blank lines are skipped. Quotes are stripped, which covers files in
+                            // which spreadsheet programs quote their fields.
+                            if (s != "")
+                            {
+                                string a = s.Replace("\"", "");
+                                values = a.Split(";".ToCharArray());
+
+                                // A line with fewer than three fields throws
+                                // IndexOutOfRangeException, which stops the load at that line and
+                                // keeps only the rows read so far. Extra fields are ignored.
+                                gvKonfiguracje.Rows.Add(values[0], values[1], values[2]);
+                            }
+                        }
+                    }
+                    // Signature assignments are cleared because they refer to labels from the
+                    // previous list.
+                    for (int i = 0; i < gvSygnatury.RowCount; i++)
+                    {
+                        gvSygnatury[1, i].Value = "";
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ed("langOperacjaNieudana"), ex.ToString());
+                }
+                aktualizujSpisKonfiguracji();
+                // The controls are filled from the row that is current after loading. The hex in
+                // column 2 must decode into the layout that ustawKontrolkiWgConfiga expects.
+                if (gvKonfiguracje.RowCount > 0 && gvKonfiguracje.CurrentCell != null && gvKonfiguracje.CurrentCell.RowIndex > -1)
+                    ustawKontrolkiWgConfiga(HexToByte(gvKonfiguracje[2, gvKonfiguracje.CurrentCell.RowIndex].Value.ToString()));
+            }
+        }
+    }
+}
