@@ -10,37 +10,6 @@ namespace BlackBox2
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.RichTextBox rtRaport;
-		private System.Windows.Forms.DataGridView gvKonfiguracje;
-		private System.Windows.Forms.DataGridView gvSygnatury;
-		private System.Windows.Forms.ComboBox cbKonfiguracje;
-		private System.Windows.Forms.DataGridView gvReports;
-		private System.Windows.Forms.Button btAnulujWysylanieKonfiguracjiISygnatur;
-		private System.Windows.Forms.Timer timerReceptury;
-		private System.Windows.Forms.Timer timerSygnatury;
-		private System.Windows.Forms.RichTextBox rtStatus;
-		private System.Windows.Forms.CheckBox chDolaczKonfiguracje0;
-
-		byte BBIdentyfikatorFunkcjiKonfiguracjaReceptur;
-		byte BBIdentyfikatorFunkcjiKonfiguracjaReceptur_PierwszaReceptura;
-		byte BBIdentyfikatorFunkcjiKonfiguracjaSygnatur;
-		byte BBIdentyfikatorKonfiguracjiRamkiBMBBConfigCFG_KonfiguracjaReceptur;
-
-		bool portWlaczony;
-		bool trybProgramowaniaReceptur;
-		bool trybProgramowaniaSygnatur;
-		bool flag_ACK_RECEPTURY;
-		bool flag_ANULUJ;
-		byte[] pakietProgramowaniaReceptur;
-		int iloscProbProgramowaniaReceptur;
-		bool flag_ACK_SYGNATURY;
-		ArrayList listaKomunikatow;
-		ArrayList listaRaportowDoGrida;
-		
-		string langBMBB_portClosedError;
-		string langBMBB_dataSentError;
-
-		ArrayList listaKonfiguracji;
 
 		void btPrzypiszJako1_Click(object sender, System.EventArgs e)
 		{
@@ -509,8 +478,6 @@ namespace BlackBox2
 			}
 		}
 
-		ArrayList listaPakietow;
-		ArrayList listaSygnatur;
 
 		void timerSygnatury_Tick(object sender, System.EventArgs e)
 		{

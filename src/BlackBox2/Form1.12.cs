@@ -313,127 +313,127 @@ namespace BlackBox2
             ///////////////////////////////////////
             // miesiące
             //mA
-            m1a.Checked = true;
+            Month1OptionFirst.Checked = true;
             // Group A is always fully checked and has no byte in the record.
-            m2a.Checked = true;
-            m3a.Checked = true;
-            m4a.Checked = true;
-            m5a.Checked = true;
-            m6a.Checked = true;
-            m7a.Checked = true;
-            m8a.Checked = true;
-            m9a.Checked = true;
-            m10a.Checked = true;
-            m11a.Checked = true;
-            m12a.Checked = true;
+            Month2OptionFirst.Checked = true;
+            Month3OptionFirst.Checked = true;
+            Month4OptionFirst.Checked = true;
+            Month5OptionFirst.Checked = true;
+            Month6OptionFirst.Checked = true;
+            Month7OptionFirst.Checked = true;
+            Month8OptionFirst.Checked = true;
+            Month9OptionFirst.Checked = true;
+            Month10OptionFirst.Checked = true;
+            Month11OptionFirst.Checked = true;
+            Month12OptionFirst.Checked = true;
 
             //mC
             if ((byte)((konfiguracja[13] & 0x08) >> 3) == 1)
-                m12c.Checked = true;
+                Month12OptionThird.Checked = true;
             // Group C only ever sets checks here and never clears them. A bit that is 0 leaves the
             // box as it was before this call, unlike group D below.
             if ((byte)((konfiguracja[13] & 0x04) >> 2) == 1)
-                m11c.Checked = true;
+                Month11OptionThird.Checked = true;
             if ((byte)((konfiguracja[13] & 0x02) >> 1) == 1)
-                m10c.Checked = true;
+                Month10OptionThird.Checked = true;
             if ((byte)((konfiguracja[13] & 0x01) >> 0) == 1)
-                m9c.Checked = true;
+                Month9OptionThird.Checked = true;
             if ((byte)((konfiguracja[12] & 0x80) >> 7) == 1)
-                m8c.Checked = true;
+                Month8OptionThird.Checked = true;
             if ((byte)((konfiguracja[12] & 0x40) >> 6) == 1)
-                m7c.Checked = true;
+                Month7OptionThird.Checked = true;
             if ((byte)((konfiguracja[12] & 0x20) >> 5) == 1)
-                m6c.Checked = true;
+                Month6OptionThird.Checked = true;
             if ((byte)((konfiguracja[12] & 0x10) >> 4) == 1)
-                m5c.Checked = true;
+                Month5OptionThird.Checked = true;
             if ((byte)((konfiguracja[12] & 0x08) >> 3) == 1)
-                m4c.Checked = true;
+                Month4OptionThird.Checked = true;
             if ((byte)((konfiguracja[12] & 0x04) >> 2) == 1)
-                m3c.Checked = true;
+                Month3OptionThird.Checked = true;
             if ((byte)((konfiguracja[12] & 0x02) >> 1) == 1)
-                m2c.Checked = true;
+                Month2OptionThird.Checked = true;
             if ((byte)((konfiguracja[12] & 0x01) >> 0) == 1)
-                m1c.Checked = true;
+                Month1OptionThird.Checked = true;
 
             //mB
             if ((byte)((konfiguracja[15] & 0x08) >> 3) == 1)
-                m12b.Checked = true;
+                Month12OptionSecond.Checked = true;
             // Group B uses bytes 15 and 14 with the same month-bit layout. Like group C, it only
             // sets checks and never clears them.
             if ((byte)((konfiguracja[15] & 0x04) >> 2) == 1)
-                m11b.Checked = true;
+                Month11OptionSecond.Checked = true;
             if ((byte)((konfiguracja[15] & 0x02) >> 1) == 1)
-                m10b.Checked = true;
+                Month10OptionSecond.Checked = true;
             if ((byte)((konfiguracja[15] & 0x01) >> 0) == 1)
-                m9b.Checked = true;
+                Month9OptionSecond.Checked = true;
             if ((byte)((konfiguracja[14] & 0x80) >> 7) == 1)
-                m8b.Checked = true;
+                Month8OptionSecond.Checked = true;
             if ((byte)((konfiguracja[14] & 0x40) >> 6) == 1)
-                m7b.Checked = true;
+                Month7OptionSecond.Checked = true;
             if ((byte)((konfiguracja[14] & 0x20) >> 5) == 1)
-                m6b.Checked = true;
+                Month6OptionSecond.Checked = true;
             if ((byte)((konfiguracja[14] & 0x10) >> 4) == 1)
-                m5b.Checked = true;
+                Month5OptionSecond.Checked = true;
             if ((byte)((konfiguracja[14] & 0x08) >> 3) == 1)
-                m4b.Checked = true;
+                Month4OptionSecond.Checked = true;
             if ((byte)((konfiguracja[14] & 0x04) >> 2) == 1)
-                m3b.Checked = true;
+                Month3OptionSecond.Checked = true;
             if ((byte)((konfiguracja[14] & 0x02) >> 1) == 1)
-                m2b.Checked = true;
+                Month2OptionSecond.Checked = true;
             if ((byte)((konfiguracja[14] & 0x01) >> 0) == 1)
-                m1b.Checked = true;
+                Month1OptionSecond.Checked = true;
 
 
             //mD
             if ((byte)((konfiguracja[17] & 0x08) >> 3) == 1)
-                m12d.Checked = true;
+                Month12Toggle.Checked = true;
             else
-                m12d.Checked = false;
+                Month12Toggle.Checked = false;
             // Group D is set explicitly both ways, so it mirrors bytes 17 and 16 exactly.
             if ((byte)((konfiguracja[17] & 0x04) >> 2) == 1)
-                m11d.Checked = true;
+                Month11Toggle.Checked = true;
             else
-                m11d.Checked = false;
+                Month11Toggle.Checked = false;
             if ((byte)((konfiguracja[17] & 0x02) >> 1) == 1)
-                m10d.Checked = true;
+                Month10Toggle.Checked = true;
             else
-                m10d.Checked = false;
+                Month10Toggle.Checked = false;
             if ((byte)((konfiguracja[17] & 0x01) >> 0) == 1)
-                m9d.Checked = true;
+                Month9Toggle.Checked = true;
             else
-                m9d.Checked = false;
+                Month9Toggle.Checked = false;
             if ((byte)((konfiguracja[16] & 0x80) >> 7) == 1)
-                m8d.Checked = true;
+                Month8Toggle.Checked = true;
             else
-                m8d.Checked = false;
+                Month8Toggle.Checked = false;
             if ((byte)((konfiguracja[16] & 0x40) >> 6) == 1)
-                m7d.Checked = true;
+                Month7Toggle.Checked = true;
             else
-                m7d.Checked = false;
+                Month7Toggle.Checked = false;
             if ((byte)((konfiguracja[16] & 0x20) >> 5) == 1)
-                m6d.Checked = true;
+                Month6Toggle.Checked = true;
             else
-                m6d.Checked = false;
+                Month6Toggle.Checked = false;
             if ((byte)((konfiguracja[16] & 0x10) >> 4) == 1)
-                m5d.Checked = true;
+                Month5Toggle.Checked = true;
             else
-                m5d.Checked = false;
+                Month5Toggle.Checked = false;
             if ((byte)((konfiguracja[16] & 0x08) >> 3) == 1)
-                m4d.Checked = true;
+                Month4Toggle.Checked = true;
             else
-                m4d.Checked = false;
+                Month4Toggle.Checked = false;
             if ((byte)((konfiguracja[16] & 0x04) >> 2) == 1)
-                m3d.Checked = true;
+                Month3Toggle.Checked = true;
             else
-                m3d.Checked = false;
+                Month3Toggle.Checked = false;
             if ((byte)((konfiguracja[16] & 0x02) >> 1) == 1)
-                m2d.Checked = true;
+                Month2Toggle.Checked = true;
             else
-                m2d.Checked = false;
+                Month2Toggle.Checked = false;
             if ((byte)((konfiguracja[16] & 0x01) >> 0) == 1)
-                m1d.Checked = true;
+                Month1Toggle.Checked = true;
             else
-                m1d.Checked = false;
+                Month1Toggle.Checked = false;
 
 
             // The key is a 16-bit little-endian value: byte 19 is high and byte 18 is low.

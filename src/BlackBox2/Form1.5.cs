@@ -168,7 +168,7 @@ namespace BlackBox2
             chNowyNumerSeryjny.Text = ed("langBMBB_tabBMBBConfig_SetSerialNo");
             grJezykWBB.Text = ed("langBMBB_tabBMBBConfig_JezykWDataboxie");
             btWyswietlStatus.Text = ed("langBMBB_tabBMBBConfig_CzytajStatus");
-            btWczytajListeZTordaza.Text = ed("langBMBB_tabBMBBConfig_WczytajListeZTordaza");
+            btWczytajListeZBellanixy.Text = ed("langBMBB_tabBMBBConfig_WczytajListeZTordaza");
             chDolaczKonfiguracje0.Text = ed("langBMBB_Configuration0ResetD");
 
             #endregion

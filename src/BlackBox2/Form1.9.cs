@@ -49,151 +49,151 @@ namespace BlackBox2
                 }
             }
 
-            m1a.Enabled = false;
-            m1b.Enabled = false;
-            m1c.Enabled = false;
-            m1d.Enabled = false;
+            Month1OptionFirst.Enabled = false;
+            Month1OptionSecond.Enabled = false;
+            Month1OptionThird.Enabled = false;
+            Month1Toggle.Enabled = false;
 
-            m2a.Enabled = false;
-            m2b.Enabled = false;
-            m2c.Enabled = false;
-            m2d.Enabled = false;
+            Month2OptionFirst.Enabled = false;
+            Month2OptionSecond.Enabled = false;
+            Month2OptionThird.Enabled = false;
+            Month2Toggle.Enabled = false;
 
-            m3a.Enabled = false;
-            m3b.Enabled = false;
-            m3c.Enabled = false;
-            m3d.Enabled = false;
+            Month3OptionFirst.Enabled = false;
+            Month3OptionSecond.Enabled = false;
+            Month3OptionThird.Enabled = false;
+            Month3Toggle.Enabled = false;
 
-            m4a.Enabled = false;
-            m4b.Enabled = false;
-            m4c.Enabled = false;
-            m4d.Enabled = false;
+            Month4OptionFirst.Enabled = false;
+            Month4OptionSecond.Enabled = false;
+            Month4OptionThird.Enabled = false;
+            Month4Toggle.Enabled = false;
 
-            m5a.Enabled = false;
-            m5b.Enabled = false;
-            m5c.Enabled = false;
-            m5d.Enabled = false;
+            Month5OptionFirst.Enabled = false;
+            Month5OptionSecond.Enabled = false;
+            Month5OptionThird.Enabled = false;
+            Month5Toggle.Enabled = false;
 
-            m6a.Enabled = false;
-            m6b.Enabled = false;
-            m6c.Enabled = false;
-            m6d.Enabled = false;
+            Month6OptionFirst.Enabled = false;
+            Month6OptionSecond.Enabled = false;
+            Month6OptionThird.Enabled = false;
+            Month6Toggle.Enabled = false;
 
-            m7a.Enabled = false;
-            m7b.Enabled = false;
-            m7c.Enabled = false;
-            m7d.Enabled = false;
+            Month7OptionFirst.Enabled = false;
+            Month7OptionSecond.Enabled = false;
+            Month7OptionThird.Enabled = false;
+            Month7Toggle.Enabled = false;
 
-            m8a.Enabled = false;
-            m8b.Enabled = false;
-            m8c.Enabled = false;
-            m8d.Enabled = false;
+            Month8OptionFirst.Enabled = false;
+            Month8OptionSecond.Enabled = false;
+            Month8OptionThird.Enabled = false;
+            Month8Toggle.Enabled = false;
 
-            m9a.Enabled = false;
-            m9b.Enabled = false;
-            m9c.Enabled = false;
-            m9d.Enabled = false;
+            Month9OptionFirst.Enabled = false;
+            Month9OptionSecond.Enabled = false;
+            Month9OptionThird.Enabled = false;
+            Month9Toggle.Enabled = false;
 
-            m10a.Enabled = false;
-            m10b.Enabled = false;
-            m10c.Enabled = false;
-            m10d.Enabled = false;
+            Month10OptionFirst.Enabled = false;
+            Month10OptionSecond.Enabled = false;
+            Month10OptionThird.Enabled = false;
+            Month10Toggle.Enabled = false;
 
-            m11a.Enabled = false;
-            m11b.Enabled = false;
-            m11c.Enabled = false;
-            m11d.Enabled = false;
+            Month11OptionFirst.Enabled = false;
+            Month11OptionSecond.Enabled = false;
+            Month11OptionThird.Enabled = false;
+            Month11Toggle.Enabled = false;
 
-            m12a.Enabled = false;
-            m12b.Enabled = false;
-            m12c.Enabled = false;
-            m12d.Enabled = false;
+            Month12OptionFirst.Enabled = false;
+            Month12OptionSecond.Enabled = false;
+            Month12OptionThird.Enabled = false;
+            Month12Toggle.Enabled = false;
 
             for (int n = 0; n < m_ArrayList.Count; n++)
             {
                 if ((ushort)(m_ArrayList[n]) == 1)
                 {
-                    m1a.Enabled = true;
-                    m1b.Enabled = true;
-                    m1c.Enabled = true;
-                    m1d.Enabled = true;
+                    Month1OptionFirst.Enabled = true;
+                    Month1OptionSecond.Enabled = true;
+                    Month1OptionThird.Enabled = true;
+                    Month1Toggle.Enabled = true;
                 }
                 if ((ushort)(m_ArrayList[n]) == 2)
                 {
-                    m2a.Enabled = true;
-                    m2b.Enabled = true;
-                    m2c.Enabled = true;
-                    m2d.Enabled = true;
+                    Month2OptionFirst.Enabled = true;
+                    Month2OptionSecond.Enabled = true;
+                    Month2OptionThird.Enabled = true;
+                    Month2Toggle.Enabled = true;
                 }
                 if ((ushort)(m_ArrayList[n]) == 3)
                 {
-                    m3a.Enabled = true;
-                    m3b.Enabled = true;
-                    m3c.Enabled = true;
-                    m3d.Enabled = true;
+                    Month3OptionFirst.Enabled = true;
+                    Month3OptionSecond.Enabled = true;
+                    Month3OptionThird.Enabled = true;
+                    Month3Toggle.Enabled = true;
                 }
                 if ((ushort)(m_ArrayList[n]) == 4)
                 {
-                    m4a.Enabled = true;
-                    m4b.Enabled = true;
-                    m4c.Enabled = true;
-                    m4d.Enabled = true;
+                    Month4OptionFirst.Enabled = true;
+                    Month4OptionSecond.Enabled = true;
+                    Month4OptionThird.Enabled = true;
+                    Month4Toggle.Enabled = true;
                 }
                 if ((ushort)(m_ArrayList[n]) == 5)
                 {
-                    m5a.Enabled = true;
-                    m5b.Enabled = true;
-                    m5c.Enabled = true;
-                    m5d.Enabled = true;
+                    Month5OptionFirst.Enabled = true;
+                    Month5OptionSecond.Enabled = true;
+                    Month5OptionThird.Enabled = true;
+                    Month5Toggle.Enabled = true;
                 }
                 if ((ushort)(m_ArrayList[n]) == 6)
                 {
-                    m6a.Enabled = true;
-                    m6b.Enabled = true;
-                    m6c.Enabled = true;
-                    m6d.Enabled = true;
+                    Month6OptionFirst.Enabled = true;
+                    Month6OptionSecond.Enabled = true;
+                    Month6OptionThird.Enabled = true;
+                    Month6Toggle.Enabled = true;
                 }
                 if ((ushort)(m_ArrayList[n]) == 7)
                 {
-                    m7a.Enabled = true;
-                    m7b.Enabled = true;
-                    m7c.Enabled = true;
-                    m7d.Enabled = true;
+                    Month7OptionFirst.Enabled = true;
+                    Month7OptionSecond.Enabled = true;
+                    Month7OptionThird.Enabled = true;
+                    Month7Toggle.Enabled = true;
                 }
                 if ((ushort)(m_ArrayList[n]) == 8)
                 {
-                    m8a.Enabled = true;
-                    m8b.Enabled = true;
-                    m8c.Enabled = true;
-                    m8d.Enabled = true;
+                    Month8OptionFirst.Enabled = true;
+                    Month8OptionSecond.Enabled = true;
+                    Month8OptionThird.Enabled = true;
+                    Month8Toggle.Enabled = true;
                 }
                 if ((ushort)(m_ArrayList[n]) == 9)
                 {
-                    m9a.Enabled = true;
-                    m9b.Enabled = true;
-                    m9c.Enabled = true;
-                    m9d.Enabled = true;
+                    Month9OptionFirst.Enabled = true;
+                    Month9OptionSecond.Enabled = true;
+                    Month9OptionThird.Enabled = true;
+                    Month9Toggle.Enabled = true;
                 }
                 if ((ushort)(m_ArrayList[n]) == 10)
                 {
-                    m10a.Enabled = true;
-                    m10b.Enabled = true;
-                    m10c.Enabled = true;
-                    m10d.Enabled = true;
+                    Month10OptionFirst.Enabled = true;
+                    Month10OptionSecond.Enabled = true;
+                    Month10OptionThird.Enabled = true;
+                    Month10Toggle.Enabled = true;
                 }
                 if ((ushort)(m_ArrayList[n]) == 11)
                 {
-                    m11a.Enabled = true;
-                    m11b.Enabled = true;
-                    m11c.Enabled = true;
-                    m11d.Enabled = true;
+                    Month11OptionFirst.Enabled = true;
+                    Month11OptionSecond.Enabled = true;
+                    Month11OptionThird.Enabled = true;
+                    Month11Toggle.Enabled = true;
                 }
                 if ((ushort)(m_ArrayList[n]) == 12)
                 {
-                    m12a.Enabled = true;
-                    m12b.Enabled = true;
-                    m12c.Enabled = true;
-                    m12d.Enabled = true;
+                    Month12OptionFirst.Enabled = true;
+                    Month12OptionSecond.Enabled = true;
+                    Month12OptionThird.Enabled = true;
+                    Month12Toggle.Enabled = true;
                 }
 
             }
@@ -201,57 +201,57 @@ namespace BlackBox2
         private byte[] miesiaceWylaczeniaDPW()/////////////////// Kodowanie miesięcy wyłączenia DPW.
         {
             uint m_MonthNumber = 0;
-            if (m1c.Enabled)
+            if (Month1OptionThird.Enabled)
             {
-                if (m1c.Checked) { m_MonthNumber |= 0x0001; }
+                if (Month1OptionThird.Checked) { m_MonthNumber |= 0x0001; }
             }
             // Only month checkboxes that ustawDostepneMiesiace left enabled contribute, so a box
             // still checked outside the billing period is ignored. Month 1 is bit 0 and month 12
             // is bit 11, so the top four bits of the second byte stay zero; for example, March and
             // April only give 0x000C, sent as 0x0C, 0x00.
-            if (m2c.Enabled)
+            if (Month2OptionThird.Enabled)
             {
-                if (m2c.Checked) { m_MonthNumber |= 0x0002; }
+                if (Month2OptionThird.Checked) { m_MonthNumber |= 0x0002; }
             }
-            if (m3c.Enabled)
+            if (Month3OptionThird.Enabled)
             {
-                if (m3c.Checked) { m_MonthNumber |= 0x0004; }
+                if (Month3OptionThird.Checked) { m_MonthNumber |= 0x0004; }
             }
-            if (m4c.Enabled)
+            if (Month4OptionThird.Enabled)
             {
-                if (m4c.Checked) { m_MonthNumber |= 0x0008; }
+                if (Month4OptionThird.Checked) { m_MonthNumber |= 0x0008; }
             }
-            if (m5c.Enabled)
+            if (Month5OptionThird.Enabled)
             {
-                if (m5c.Checked) { m_MonthNumber |= 0x0010; }
+                if (Month5OptionThird.Checked) { m_MonthNumber |= 0x0010; }
             }
-            if (m6c.Enabled)
+            if (Month6OptionThird.Enabled)
             {
-                if (m6c.Checked) { m_MonthNumber |= 0x0020; }
+                if (Month6OptionThird.Checked) { m_MonthNumber |= 0x0020; }
             }
-            if (m7c.Enabled)
+            if (Month7OptionThird.Enabled)
             {
-                if (m7c.Checked) { m_MonthNumber |= 0x0040; }
+                if (Month7OptionThird.Checked) { m_MonthNumber |= 0x0040; }
             }
-            if (m8c.Enabled)
+            if (Month8OptionThird.Enabled)
             {
-                if (m8c.Checked) { m_MonthNumber |= 0x0080; }
+                if (Month8OptionThird.Checked) { m_MonthNumber |= 0x0080; }
             }
-            if (m9c.Enabled)
+            if (Month9OptionThird.Enabled)
             {
-                if (m9c.Checked) { m_MonthNumber |= 0x0100; }
+                if (Month9OptionThird.Checked) { m_MonthNumber |= 0x0100; }
             }
-            if (m10c.Enabled)
+            if (Month10OptionThird.Enabled)
             {
-                if (m10c.Checked) { m_MonthNumber |= 0x0200; }
+                if (Month10OptionThird.Checked) { m_MonthNumber |= 0x0200; }
             }
-            if (m11c.Enabled)
+            if (Month11OptionThird.Enabled)
             {
-                if (m11c.Checked) { m_MonthNumber |= 0x0400; }
+                if (Month11OptionThird.Checked) { m_MonthNumber |= 0x0400; }
             }
-            if (m12c.Enabled)
+            if (Month12OptionThird.Enabled)
             {
-                if (m12c.Checked) { m_MonthNumber |= 0x0800; }
+                if (Month12OptionThird.Checked) { m_MonthNumber |= 0x0800; }
             }
 
             byte[] data;
@@ -266,55 +266,55 @@ namespace BlackBox2
         private byte[] miesiaceOkresLetniDOL()/////////////////////Kodowanie miesięcy okresu letniego DOL.
         {
             uint m_MonthNumber = 0;
-            if (m1b.Enabled)
+            if (Month1OptionSecond.Enabled)
             {
                 // This uses the same layout as miesiaceWylaczeniaDPW but reads the "b" column.
                 // Months disabled by the billing period never set a bit.
-                if (m1b.Checked) { m_MonthNumber |= 0x0001; }
+                if (Month1OptionSecond.Checked) { m_MonthNumber |= 0x0001; }
             }
-            if (m2b.Enabled)
+            if (Month2OptionSecond.Enabled)
             {
-                if (m2b.Checked) { m_MonthNumber |= 0x0002; }
+                if (Month2OptionSecond.Checked) { m_MonthNumber |= 0x0002; }
             }
-            if (m3b.Enabled)
+            if (Month3OptionSecond.Enabled)
             {
-                if (m3b.Checked) { m_MonthNumber |= 0x0004; }
+                if (Month3OptionSecond.Checked) { m_MonthNumber |= 0x0004; }
             }
-            if (m4b.Enabled)
+            if (Month4OptionSecond.Enabled)
             {
-                if (m4b.Checked) { m_MonthNumber |= 0x0008; }
+                if (Month4OptionSecond.Checked) { m_MonthNumber |= 0x0008; }
             }
-            if (m5b.Enabled)
+            if (Month5OptionSecond.Enabled)
             {
-                if (m5b.Checked) { m_MonthNumber |= 0x0010; }
+                if (Month5OptionSecond.Checked) { m_MonthNumber |= 0x0010; }
             }
-            if (m6b.Enabled)
+            if (Month6OptionSecond.Enabled)
             {
-                if (m6b.Checked) { m_MonthNumber |= 0x0020; }
+                if (Month6OptionSecond.Checked) { m_MonthNumber |= 0x0020; }
             }
-            if (m7b.Enabled)
+            if (Month7OptionSecond.Enabled)
             {
-                if (m7b.Checked) { m_MonthNumber |= 0x0040; }
+                if (Month7OptionSecond.Checked) { m_MonthNumber |= 0x0040; }
             }
-            if (m8b.Enabled)
+            if (Month8OptionSecond.Enabled)
             {
-                if (m8b.Checked) { m_MonthNumber |= 0x0080; }
+                if (Month8OptionSecond.Checked) { m_MonthNumber |= 0x0080; }
             }
-            if (m9b.Enabled)
+            if (Month9OptionSecond.Enabled)
             {
-                if (m9b.Checked) { m_MonthNumber |= 0x0100; }
+                if (Month9OptionSecond.Checked) { m_MonthNumber |= 0x0100; }
             }
-            if (m10b.Enabled)
+            if (Month10OptionSecond.Enabled)
             {
-                if (m10b.Checked) { m_MonthNumber |= 0x0200; }
+                if (Month10OptionSecond.Checked) { m_MonthNumber |= 0x0200; }
             }
-            if (m11b.Enabled)
+            if (Month11OptionSecond.Enabled)
             {
-                if (m11b.Checked) { m_MonthNumber |= 0x0400; }
+                if (Month11OptionSecond.Checked) { m_MonthNumber |= 0x0400; }
             }
-            if (m12b.Enabled)
+            if (Month12OptionSecond.Enabled)
             {
-                if (m12b.Checked) { m_MonthNumber |= 0x0800; }
+                if (Month12OptionSecond.Checked) { m_MonthNumber |= 0x0800; }
             }
 
             byte[] data;
@@ -326,55 +326,55 @@ namespace BlackBox2
         private byte[] miesiaceWylaczeniaKomfortDPT()///////////// Kodowanie miesięcy wyłączenia pomiaru komfortu DPT.
         {
             uint m_MonthNumber = 0;
-            if (m1d.Enabled)
+            if (Month1Toggle.Enabled)
             {
                 // This uses the same layout as the other month masks but reads the "d" column, and
                 // only enabled months count.
-                if (m1d.Checked) { m_MonthNumber |= 0x0001; }
+                if (Month1Toggle.Checked) { m_MonthNumber |= 0x0001; }
             }
-            if (m2d.Enabled)
+            if (Month2Toggle.Enabled)
             {
-                if (m2d.Checked) { m_MonthNumber |= 0x0002; }
+                if (Month2Toggle.Checked) { m_MonthNumber |= 0x0002; }
             }
-            if (m3d.Enabled)
+            if (Month3Toggle.Enabled)
             {
-                if (m3d.Checked) { m_MonthNumber |= 0x0004; }
+                if (Month3Toggle.Checked) { m_MonthNumber |= 0x0004; }
             }
-            if (m4d.Enabled)
+            if (Month4Toggle.Enabled)
             {
-                if (m4d.Checked) { m_MonthNumber |= 0x0008; }
+                if (Month4Toggle.Checked) { m_MonthNumber |= 0x0008; }
             }
-            if (m5d.Enabled)
+            if (Month5Toggle.Enabled)
             {
-                if (m5d.Checked) { m_MonthNumber |= 0x0010; }
+                if (Month5Toggle.Checked) { m_MonthNumber |= 0x0010; }
             }
-            if (m6d.Enabled)
+            if (Month6Toggle.Enabled)
             {
-                if (m6d.Checked) { m_MonthNumber |= 0x0020; }
+                if (Month6Toggle.Checked) { m_MonthNumber |= 0x0020; }
             }
-            if (m7d.Enabled)
+            if (Month7Toggle.Enabled)
             {
-                if (m7d.Checked) { m_MonthNumber |= 0x0040; }
+                if (Month7Toggle.Checked) { m_MonthNumber |= 0x0040; }
             }
-            if (m8d.Enabled)
+            if (Month8Toggle.Enabled)
             {
-                if (m8d.Checked) { m_MonthNumber |= 0x0080; }
+                if (Month8Toggle.Checked) { m_MonthNumber |= 0x0080; }
             }
-            if (m9d.Enabled)
+            if (Month9Toggle.Enabled)
             {
-                if (m9d.Checked) { m_MonthNumber |= 0x0100; }
+                if (Month9Toggle.Checked) { m_MonthNumber |= 0x0100; }
             }
-            if (m10d.Enabled)
+            if (Month10Toggle.Enabled)
             {
-                if (m10d.Checked) { m_MonthNumber |= 0x0200; }
+                if (Month10Toggle.Checked) { m_MonthNumber |= 0x0200; }
             }
-            if (m11d.Enabled)
+            if (Month11Toggle.Enabled)
             {
-                if (m11d.Checked) { m_MonthNumber |= 0x0400; }
+                if (Month11Toggle.Checked) { m_MonthNumber |= 0x0400; }
             }
-            if (m12d.Enabled)
+            if (Month12Toggle.Enabled)
             {
-                if (m12d.Checked) { m_MonthNumber |= 0x0800; }
+                if (Month12Toggle.Checked) { m_MonthNumber |= 0x0800; }
             }
 
             byte[] data;
