@@ -1,0 +1,125 @@
+using System;
+using System.Globalization;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BlackBox2.Tests
+{
+    /// <summary>
+    /// Runs the program's forms on one UI thread with its own message loop, as Program.Main does,
+    /// so that their timers tick while a test waits.
+    /// </summary>
+    static class Ui
+    {
+        const string Klucz = @"Software\TelteBex\ECVBOX Configurator";
+        static Control marshal;
+
+        static Ui()
+        {
+            var ready = new ManualResetEvent(false);
+            Control control = null;
+            var thread = new Thread(() =>
+            {
+                // Fixed "HH:mm:ss" times and '.' decimals, whatever the machine's LANG.
+                Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+                control = new Control();
+                control.CreateControl();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            // The thread must not touch this class's statics while this constructor runs.
+            ready.WaitOne();
+            marshal = control;
+        }
+
+        public static T Run<T>(Func<T> f) { return (T)marshal.Invoke(f); }
+
+        public static void Run(Action a) { marshal.Invoke(a); }
+
+        /// <summary>Polls the condition on the UI thread until it holds.</summary>
+        public static void Wait(Func<bool> condition, int ms = 15000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!Run(condition))
+            {
+                if (DateTime.Now > end) throw new TimeoutException("condition not met in " + ms + " ms");
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>Sets the program's stored settings as a user's registry would hold them; null deletes them all.</summary>
+        public static void Settings(string language, string name = null, string value = null)
+        {
+            if (language == null)
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(Klucz, false);
+                return;
+            }
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Klucz))
+            {
+                k.SetValue("language", language);
+                if (k.GetValue("LastOpenedPort") == null) k.SetValue("LastOpenedPort", "");
+                if (name != null) k.SetValue(name, value);
+            }
+        }
+
+        public static string Setting(string name)
+        {
+            using (RegistryKey k = Registry.CurrentUser.OpenSubKey(Klucz))
+                return k == null ? null : k.GetValue(name) as string;
+        }
+
+        /// <summary>Creates Form1 and shows it, which runs Form1_Load, as Application.Run does.</summary>
+        public static Form1 Start()
+        {
+            Form1 f = Run(() => new Form1());
+            marshal.BeginInvoke(new Action(f.Show));
+            Wait(() => f.Visible || f.IsDisposed);
+            return f;
+        }
+
+        public static void Close(Form f)
+        {
+            Run(() => { if (!f.IsDisposed) f.Close(); });
+        }
+
+        /// <summary>The newest open form of type T, such as a dialog shown by the program.</summary>
+        public static T Open<T>() where T : Form
+        {
+            return Run(() =>
+            {
+                T found = null;
+                foreach (Form f in Application.OpenForms) if (f is T) found = (T)f;
+                return found;
+            });
+        }
+
+        const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, All).GetValue(o);
+        }
+
+        public static void Set(object o, string name, object value)
+        {
+            o.GetType().GetField(name, All).SetValue(o, value);
+        }
+
+        public static object Call(object o, string name, params object[] args)
+        {
+            foreach (MethodInfo m in o.GetType().GetMethods(All))
+                if (m.Name == name && m.GetParameters().Length == args.Length
+                    && (args.Length == 0 || m.GetParameters()[0].ParameterType.IsInstanceOfType(args[0])))
+                    return m.Invoke(o, args);
+            throw new MissingMethodException(name);
+        }
+    }
+}
