@@ -56,6 +56,7 @@ namespace BlackBox2
 			gvAllocators.Rows.Add();
 			
 			WczytajTlumaczenieZPliku();
+			if (brakPlikuTlumaczenia) { Close(); return; }
 			
 			// With configurations disabled, the configuration tabs and developer controls are
 			// removed, and devStatus is enlarged to fill the freed area.
