@@ -484,6 +484,9 @@ namespace BlackBox2
 		private void timer1_Tick(object sender, EventArgs e)
         {
             string tempStr;
+            // Mono never raises DataReceived, so there the bytes waiting in the port are read here.
+            if (Type.GetType("Mono.Runtime") != null && comPort.IsOpen && comPort.BytesToRead > 0)
+                comPort_DataReceived(comPort, null);
             while (listaKomunikatow.Count > 0)
             {
                 tempStr = listaKomunikatow[0].ToString();
