@@ -213,6 +213,7 @@ namespace BlackBox2
         private void ustawKolumny(String kolejnosc)
         {
         	int i=0;
+        	System.Collections.Generic.List<rekord> pozycje = new System.Collections.Generic.List<rekord>();
         	while (kolejnosc.Length!=0)
         	{
         		int pozycja=0; int szerokosc=100;
@@ -234,13 +235,15 @@ namespace BlackBox2
         			pozycja = Convert.ToInt16(ustawienie.Substring(0,ustawienie.IndexOf(':')));
         			szerokosc = Convert.ToInt16(ustawienie.Substring(ustawienie.IndexOf(':')+1,ustawienie.Length-ustawienie.IndexOf(':')-1));
         		}
-        		// DisplayIndex is set one column at a time and the grid shifts the other columns
-        		// to make room. The final order only matches the string once all entries have been
-        		// applied in sequence.
-        		gvAllocators.Columns[i].DisplayIndex = pozycja;
+        		pozycje.Add(new rekord(i, pozycja));
         		gvAllocators.Columns[i].Width = szerokosc;
         		i++;
         	}
+        	// Setting DisplayIndex shifts the other columns to make room, so the positions are
+        	// assigned in ascending order: each one then moves only columns not yet placed.
+        	pozycje.Sort((a, b) => a.displayindex.CompareTo(b.displayindex));
+        	foreach (rekord r in pozycje)
+        		gvAllocators.Columns[r.index].DisplayIndex = r.displayindex;
         }
 
         /// <summary>

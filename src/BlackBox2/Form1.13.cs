@@ -19,7 +19,9 @@ namespace BlackBox2
             else if (gvAllocators.Columns[kolumna].DefaultCellStyle.BackColor == this.panelInstantValues.BackColor) str.Append(" ("+ed("langBMBB_ReadingsTab_LegendWartosciBiezace")+")");
 
             // The entry keeps the column index plus the header with its period label; restoring
-            // looks entries up by that index.
+            // looks entries up by that index. An earlier entry for the column is dropped first,
+            // so a recall lists each hidden column once.
+            usunZLIstyUkyrytych(kolumna);
             this.listaUkrytychPojedynczychKolumn.Add(new Form1.kolumna(kolumna, str.ToString()));
             this.gvAllocators.Columns[kolumna].Visible = false;
         }
@@ -34,8 +36,7 @@ namespace BlackBox2
                 this.gvAllocators.Columns[indeks].Visible = true;
                 this.lbHiddenColumns.Items.RemoveAt(this.lbHiddenColumns.SelectedIndex);
 
-                // Removes only the first list entry with this index, so hiding the same column
-                // twice leaves a stale entry behind.
+                // ukryjKolumne keeps one entry per column, so removing the first one is enough.
                 usunZLIstyUkyrytych(indeks);
 
                 // Runs after the column is shown and its entries removed, so group visibility is

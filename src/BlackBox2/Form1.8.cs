@@ -570,21 +570,19 @@ namespace BlackBox2
                             if (gvAllocators[((rekord)sortowanie[i]).index, row.Index].Value != null)
                             {
                                 bufor.Append(gvAllocators[((rekord)sortowanie[i]).index, row.Index].Value.ToString());
-                                // Data rows add a separator only before index Count-2, counting
-                                // all columns rather than just the visible ones. This means row
-                                // fields and header fields do not always line up one for one.
-                                if (i < sortowanie.Count - 2)
-                                    bufor.Append(";");
+                                // Every field is followed by a separator, as in the header, and
+                                // the trailing one is removed after the row.
+                                bufor.Append(";");
 
                             }
                             else
                             {
-                                if (i < sortowanie.Count - 2)
-                                    bufor.Append(";");
+                                bufor.Append(";");
 
                             }
                     }
                     }
+                    bufor.Remove(bufor.Length - 1, 1);
                     bufor.Append(Environment.NewLine.ToString());
                 }
                 bufor.Append(Environment.NewLine.ToString());
@@ -651,18 +649,17 @@ namespace BlackBox2
                             if (gvAllocators[((rekord)sortowanie[i]).index, row.Index].Value != null)
                             {
                                 bufor.Append(gvAllocators[((rekord)sortowanie[i]).index, row.Index].Value.ToString());
-                                if (i < sortowanie.Count - 2)
-                                    bufor.Append(";");
+                                bufor.Append(";");
 
                             }
                             else
                             {
-                                if (i < sortowanie.Count - 2)
-                                    bufor.Append(";");
+                                bufor.Append(";");
 
                             }
                         }
                     }
+                    bufor.Remove(bufor.Length - 1, 1);
                     bufor.Append(Environment.NewLine.ToString());
                 }
                 bufor.Append(Environment.NewLine.ToString());
