@@ -43,6 +43,9 @@ namespace BlackBox2.Tests
 
         public static void Run(Action a) { marshal.Invoke(a); }
 
+        /// <summary>Queues the action on the UI thread, for one that opens a modal dialog.</summary>
+        public static void Later(Action a) { marshal.BeginInvoke(a); }
+
         /// <summary>Polls the condition on the UI thread until it holds.</summary>
         public static void Wait(Func<bool> condition, int ms = 15000)
         {
@@ -80,7 +83,7 @@ namespace BlackBox2.Tests
         public static Form1 Start()
         {
             Form1 f = Run(() => new Form1());
-            marshal.BeginInvoke(new Action(f.Show));
+            Later(f.Show);
             Wait(() => f.Visible || f.IsDisposed);
             return f;
         }
@@ -88,6 +91,42 @@ namespace BlackBox2.Tests
         public static void Close(Form f)
         {
             Run(() => { if (!f.IsDisposed) f.Close(); });
+        }
+
+        /// <summary>
+        /// Brings the button's tab page to the front and clicks it, as a user does. A click that
+        /// opens a modal dialog must not be waited for.
+        /// </summary>
+        public static void Click(Form1 f, string button, bool wait = true)
+        {
+            Action click = () =>
+            {
+                Button b = Get<Button>(f, button);
+                for (Control c = b; c != null; c = c.Parent)
+                    if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+                b.PerformClick();
+            };
+            if (wait) Run(click); else Later(click);
+        }
+
+        /// <summary>Waits for a message box, closes it and returns its caption and text.</summary>
+        public static string Dialog()
+        {
+            Form box = null;
+            Wait(() =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name == "MessageBoxForm") box = f;
+                return box != null;
+            });
+            return Run(() =>
+            {
+                string text = box.Text;
+                foreach (FieldInfo fi in box.GetType().GetFields(All))
+                    if (fi.FieldType == typeof(string)) text += "\n" + fi.GetValue(box);
+                box.Close();
+                return text;
+            });
         }
 
         /// <summary>The newest open form of type T, such as a dialog shown by the program.</summary>
