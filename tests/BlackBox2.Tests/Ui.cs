@@ -15,7 +15,8 @@ namespace BlackBox2.Tests
     /// </summary>
     static class Ui
     {
-        const string Klucz = @"Software\TelteBex\ECVBOX Configurator";
+        /// <summary>Where the program keeps its settings: its own kluczRejestru.</summary>
+        static readonly string Klucz;
         static Control marshal;
 
         static Ui()
@@ -37,6 +38,7 @@ namespace BlackBox2.Tests
             // The thread must not touch this class's statics while this constructor runs.
             ready.WaitOne();
             marshal = control;
+            Klucz = Run(() => { using (Form1 f = new Form1()) return f.kluczRejestru; });
         }
 
         public static T Run<T>(Func<T> f) { return (T)marshal.Invoke(f); }
