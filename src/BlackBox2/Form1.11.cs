@@ -241,9 +241,13 @@ namespace BlackBox2
         	}
         	// Setting DisplayIndex shifts the other columns to make room, so the positions are
         	// assigned in ascending order: each one then moves only columns not yet placed.
+        	// Mono does not shift the others: it sorts the columns by DisplayIndex, so two columns
+        	// with the same one land in no fixed order. A value past the last place sends the
+        	// column to the end there, so in ascending order each column goes to the end in turn.
+        	bool mono = Type.GetType("Mono.Runtime") != null;
         	pozycje.Sort((a, b) => a.displayindex.CompareTo(b.displayindex));
         	foreach (rekord r in pozycje)
-        		gvAllocators.Columns[r.index].DisplayIndex = r.displayindex;
+        		gvAllocators.Columns[r.index].DisplayIndex = mono ? gvAllocators.Columns.Count : r.displayindex;
         }
 
         /// <summary>
