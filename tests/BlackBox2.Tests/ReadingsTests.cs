@@ -35,7 +35,7 @@ namespace BlackBox2.Tests
                     Ui.Wait(() => Log(f).Contains("==> error, port closed"));
                     Assert.Equal(before, Dump(g));
 
-                    OpenPort(f);
+                    Ui.Connect(f);
                     Ui.Click(f, "btOdczytajCalaBaze");
                     Ui.Wait(() => g.RowCount == 3);
 
@@ -55,7 +55,7 @@ namespace BlackBox2.Tests
                     Assert.Equal(new[] { "87654321", "03/01/2026 13:47:30", "03/01/2026 13:47:20", "12-24", "8.75", "49.9", "91.2" },
                         columns.Select(c => Cell(g, 2, c)));
                 }
-                finally { Stop(f); }
+                finally { Ui.Shut(f); }
             }
         }
 
@@ -302,7 +302,7 @@ namespace BlackBox2.Tests
                 Form1 f = Start("en");
                 try
                 {
-                    OpenPort(f);
+                    Ui.Connect(f);
                     DataGridView g = Grid(f);
                     int rows = Ui.Run(() => g.RowCount);
                     Func<byte[], byte[]> seal = b => (byte[])Ui.Run(() => Ui.Call(f, "pakiet", b.Skip(2).Take(b.Length - 4).ToArray()));
@@ -321,7 +321,7 @@ namespace BlackBox2.Tests
                     Assert.Equal(new[] { "11111111", "22222222" }, Column(g, "Column_langIRDataNumerSeryjny").Skip(rows));
                     Assert.Equal(2, Regex.Matches(Log(f), "DBDATA, .*CRC OK").Count);
                 }
-                finally { Stop(f); }
+                finally { Ui.Shut(f); }
             }
         }
 
@@ -362,23 +362,6 @@ namespace BlackBox2.Tests
             Ui.Settings(null);
             Ui.Settings(language, name, value);
             return Ui.Start();
-        }
-
-        /// <summary>Chooses the stand-in's port, opens it and waits for the device's status.</summary>
-        static void OpenPort(Form1 f)
-        {
-            ComboBox ports = Ui.Get<ComboBox>(f, "cboPort");
-            Assert.Contains(Device.Port, Ui.Run(() => ports.Items.Cast<string>().ToArray()));
-            Ui.Run(() => ports.SelectedItem = Device.Port);
-            Ui.Click(f, "btPortONOFF");
-            Ui.Wait(() => Ui.Get<RichTextBox>(f, "rtStatus").Text.Contains("01234567"));
-        }
-
-        /// <summary>Closes the port if it is open, then the form.</summary>
-        static void Stop(Form1 f)
-        {
-            if (Ui.Run(() => !f.IsDisposed && Ui.Get<bool>(f, "portWlaczony"))) Ui.Click(f, "btPortONOFF");
-            Ui.Close(f);
         }
 
         static DataGridView Grid(Form1 f) { return Ui.Get<DataGridView>(f, "gvAllocators"); }

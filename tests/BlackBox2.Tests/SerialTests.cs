@@ -41,9 +41,9 @@ namespace BlackBox2.Tests
                     Assert.DoesNotContain(Device.Port, Ports(f));   // the device started after the form
                     Ui.Click(f, "btPortRefresh");
                     Assert.Contains(Device.Port, Ports(f));
-                    Connect(f);
+                    Ui.Connect(f);
                     Assert.Equal(Device.Port, Ui.Setting("LastOpenedPort"));
-                    Shut(f);
+                    Ui.Shut(f);
 
                     // A port made later is listed first, so only the stored name selects the device's.
                     Run("ln", "-sfn /dev/null " + decoy);
@@ -54,7 +54,7 @@ namespace BlackBox2.Tests
                 finally
                 {
                     File.Delete(decoy);
-                    Shut(f);
+                    Ui.Shut(f);
                 }
             }
         }
@@ -68,7 +68,7 @@ namespace BlackBox2.Tests
                 Form1 f = Ui.Start();
                 try
                 {
-                    Connect(f);
+                    Ui.Connect(f);
                     InOrder(Text(f, "rtRaport"),
                         "==> BMBB AUTH REQ 01 00 53 F1 33",
                         "<== BMBB AUTH PUB 0B 00 51 87 D6 12 00 01 02 ",
@@ -95,7 +95,7 @@ namespace BlackBox2.Tests
                     Assert.Equal(expected, expected.Keys.ToDictionary(k => k, k => Value(status, k)));
                     AssertNow(Clock(status));
                 }
-                finally { Shut(f); }
+                finally { Ui.Shut(f); }
             }
         }
 
@@ -108,7 +108,7 @@ namespace BlackBox2.Tests
                 Form1 f = Ui.Start();
                 try
                 {
-                    Connect(f);
+                    Ui.Connect(f);
                     DateTime first = Clock(Text(f, "rtStatus"));
                     Thread.Sleep(2100);   // the device's clock counts in 2-second steps
 
@@ -119,7 +119,7 @@ namespace BlackBox2.Tests
                     Assert.Single(Regex.Matches(status, "Serial number:").Cast<Match>());
                     Assert.Equal(2, Regex.Matches(device.Log, "<= 01 00 F0 D2 6B").Count);
                 }
-                finally { Shut(f); }
+                finally { Ui.Shut(f); }
             }
         }
 
@@ -137,7 +137,7 @@ namespace BlackBox2.Tests
                     Form1 f = Ui.Start();
                     try
                     {
-                        Connect(f);
+                        Ui.Connect(f);
                         Assert.Equal(2020, Clock(Text(f, "rtStatus")).Year);
 
                         Ui.Run(() =>
@@ -159,7 +159,7 @@ namespace BlackBox2.Tests
                         Ui.Wait(() => Text(f, "rtStatus").Contains("01234567"));
                         AssertNow(Clock(Text(f, "rtStatus")));
                     }
-                    finally { Shut(f); }
+                    finally { Ui.Shut(f); }
                 }
             }
             finally { File.Delete(data); }
@@ -174,7 +174,7 @@ namespace BlackBox2.Tests
                 Form1 f = Ui.Start();
                 try
                 {
-                    Connect(f);
+                    Ui.Connect(f);
                     Ui.Click(f, "btPortONOFF");
                     Assert.False(Ui.Run(() => Ui.Get<SerialPort>(f, "comPort").IsOpen));
                     Assert.Equal("Otwórz port", Text(f, "btPortONOFF"));
@@ -187,7 +187,7 @@ namespace BlackBox2.Tests
                     Thread.Sleep(500);
                     Assert.Equal(received, Regex.Matches(device.Log, "<= ").Count);
                 }
-                finally { Shut(f); }
+                finally { Ui.Shut(f); }
             }
         }
 
@@ -213,7 +213,7 @@ namespace BlackBox2.Tests
                     Ui.Wait(() => Text(f, "rtStatus").Contains("01234567"));
                     Assert.Equal("10", Value(Text(f, "rtStatus"), "Number of readings"));
                 }
-                finally { Shut(f); }
+                finally { Ui.Shut(f); }
             }
         }
 
@@ -242,7 +242,7 @@ namespace BlackBox2.Tests
                     Assert.Equal(AuthRequest.Concat(AuthHash), line.Received);
                     Assert.DoesNotContain("STATUS REQ", Text(f, "rtRaport"));
                 }
-                finally { Shut(f); }
+                finally { Ui.Shut(f); }
             }
         }
 
@@ -266,24 +266,6 @@ namespace BlackBox2.Tests
         {
             Ui.Run(() => Ui.Get<ComboBox>(f, "cboPort").Text = Device.Port);
             Ui.Click(f, "btPortONOFF");
-        }
-
-        /// <summary>Opens the port to the stand-in and waits for the status the authorisation ends with.</summary>
-        static void Connect(Form1 f)
-        {
-            Open(f);
-            Ui.Wait(() => Text(f, "rtStatus").Contains("01234567"));
-        }
-
-        /// <summary>Closes the port (a closed form leaves it open) and the form.</summary>
-        static void Shut(Form1 f)
-        {
-            Ui.Run(() =>
-            {
-                SerialPort port = Ui.Get<SerialPort>(f, "comPort");
-                if (port.IsOpen) port.Close();
-            });
-            Ui.Close(f);
         }
 
         /// <summary>The text after "label:" on its line of the status panel.</summary>

@@ -111,6 +111,21 @@ namespace BlackBox2.Tests
             if (wait) Run(click); else Later(click);
         }
 
+        /// <summary>Chooses the stand-in's port, opens it with its button and waits for the device's status.</summary>
+        public static void Connect(Form1 f)
+        {
+            Run(() => Get<ComboBox>(f, "cboPort").Text = Device.Port);
+            Click(f, "btPortONOFF");
+            Wait(() => Get<RichTextBox>(f, "rtStatus").Text.Contains("01234567"));
+        }
+
+        /// <summary>Closes an open port with its button (closing the form leaves it open), then the form.</summary>
+        public static void Shut(Form1 f)
+        {
+            if (Run(() => !f.IsDisposed && Get<bool>(f, "portWlaczony"))) Click(f, "btPortONOFF");
+            Close(f);
+        }
+
         /// <summary>Waits for a message box, closes it and returns its caption and text.</summary>
         public static string Dialog()
         {
