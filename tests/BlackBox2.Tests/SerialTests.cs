@@ -194,31 +194,46 @@ namespace BlackBox2.Tests
         [Fact]
         public void FramesAreJoinedAcrossReadsAndCutApartWithinOne()
         {
-            Ui.Settings("en");
-            using (var line = new Line())
+            OnLine((f, line) =>
             {
-                Form1 f = Ui.Start();
-                try
-                {
-                    Open(f);
-                    line.WaitFor(AuthRequest);
+                line.Write(AuthPublic.Take(6).ToArray());
+                Ui.Wait(() => Ui.Get<byte[]>(f, "bufor").Length == 6);
+                line.Write(AuthPublic.Skip(6).ToArray());
+                line.WaitFor(AuthRequest.Concat(AuthHash).ToArray());
 
-                    line.Write(AuthPublic.Take(6).ToArray());
-                    Ui.Wait(() => Ui.Get<byte[]>(f, "bufor").Length == 6);
-                    line.Write(AuthPublic.Skip(6).ToArray());
-                    line.WaitFor(AuthRequest.Concat(AuthHash).ToArray());
-
-                    line.Write(Status.Concat(AuthPublic).ToArray());
-                    line.WaitFor(AuthRequest.Concat(AuthHash).Concat(AuthHash).ToArray());
-                    Ui.Wait(() => Text(f, "rtStatus").Contains("01234567"));
-                    Assert.Equal("10", Value(Text(f, "rtStatus"), "Number of readings"));
-                }
-                finally { Ui.Shut(f); }
-            }
+                line.Write(Status.Concat(AuthPublic).ToArray());
+                line.WaitFor(AuthRequest.Concat(AuthHash).Concat(AuthHash).ToArray());
+                Ui.Wait(() => Text(f, "rtStatus").Contains("01234567"));
+                Assert.Equal("10", Value(Text(f, "rtStatus"), "Number of readings"));
+            });
         }
 
         [Fact]
         public void BadCrcGetsNoAnswerAndNack1FailsTheAuthorisation()
+        {
+            OnLine((f, line) =>
+            {
+                line.Write(Nack1);
+                Ui.Wait(() => Text(f, "rtRaport").Contains("CONNECTION AUTHORISATION ERROR"));
+
+                byte[] broken = (byte[])AuthPublic.Clone();
+                broken[broken.Length - 1] ^= 0x01;
+                line.Write(broken);
+                Ui.Wait(() => Text(f, "rtRaport").Contains("CRC error"));
+                // Frames are answered in order, so a hash for the broken one would come first.
+                line.Write(AuthPublic);
+                line.WaitFor(AuthRequest.Concat(AuthHash).ToArray());
+                Thread.Sleep(300);
+                Assert.Equal(AuthRequest.Concat(AuthHash), line.Received);
+                Assert.DoesNotContain("STATUS REQ", Text(f, "rtRaport"));
+            });
+        }
+
+        /// <summary>
+        /// Opens the port of a raw pair in place of the stand-in, in English, waits for the
+        /// program's AUTH REQ, and runs the test on the form and the pair.
+        /// </summary>
+        static void OnLine(Action<Form1, Line> test)
         {
             Ui.Settings("en");
             using (var line = new Line())
@@ -228,19 +243,7 @@ namespace BlackBox2.Tests
                 {
                     Open(f);
                     line.WaitFor(AuthRequest);
-                    line.Write(Nack1);
-                    Ui.Wait(() => Text(f, "rtRaport").Contains("CONNECTION AUTHORISATION ERROR"));
-
-                    byte[] broken = (byte[])AuthPublic.Clone();
-                    broken[broken.Length - 1] ^= 0x01;
-                    line.Write(broken);
-                    Ui.Wait(() => Text(f, "rtRaport").Contains("CRC error"));
-                    // Frames are answered in order, so a hash for the broken one would come first.
-                    line.Write(AuthPublic);
-                    line.WaitFor(AuthRequest.Concat(AuthHash).ToArray());
-                    Thread.Sleep(300);
-                    Assert.Equal(AuthRequest.Concat(AuthHash), line.Received);
-                    Assert.DoesNotContain("STATUS REQ", Text(f, "rtRaport"));
+                    test(f, line);
                 }
                 finally { Ui.Shut(f); }
             }
