@@ -502,10 +502,10 @@ namespace BlackBox2
             nudRKPodstep.Value = ((konfiguracja[27] * 256 + konfiguracja[26]) * 2);
 
             //od godziny
-            nudRKPodgodz.Value = Math.Round((decimal)((konfiguracja[29] * 256 + konfiguracja[28]) / 1796), 0);
+            nudRKPodgodz.Value = Math.Round((decimal)(konfiguracja[29] * 256 + konfiguracja[28]) / 1796, 0);
 
             //do godziny
-            nudRKPdogodz.Value = Math.Round((decimal)((konfiguracja[31] * 256 + konfiguracja[30]) / 1796), 0);
+            nudRKPdogodz.Value = Math.Round((decimal)(konfiguracja[31] * 256 + konfiguracja[30]) / 1796, 0);
 
             //dzien od
             nudRKPdnimiesiaca_od.Value = konfiguracja[32];
@@ -684,10 +684,10 @@ namespace BlackBox2
             nudRKRodstep.Value = ((konfiguracja[41] * 256 + konfiguracja[40]) * 2);
 
             //od godziny
-            nudRKRodgodz.Value = Math.Round((decimal)((konfiguracja[43] * 256 + konfiguracja[42]) / 1796), 0);
+            nudRKRodgodz.Value = Math.Round((decimal)(konfiguracja[43] * 256 + konfiguracja[42]) / 1796, 0);
 
             //do godziny
-            nudRKRdogodz.Value = Math.Round((decimal)((konfiguracja[45] * 256 + konfiguracja[44]) / 1796), 0);
+            nudRKRdogodz.Value = Math.Round((decimal)(konfiguracja[45] * 256 + konfiguracja[44]) / 1796, 0);
 
             //dzien od
             nudRKRdnimiesiaca_od.Value = konfiguracja[46];

@@ -405,16 +405,18 @@ namespace BlackBox2
             
             if (czyAktualizujCzas)
             {
-                // AktualnyCzas and AktualnaData are called once per byte, so a clock tick between
-                // calls can pair bytes from different moments.
-                TablicaDoPakietu[licznikIndeksow] = AktualnyCzas()[0];
+                // AktualnyCzas and AktualnaData are called once each, so both bytes of a word
+                // come from the same moment.
+                byte[] czas = AktualnyCzas();
+                byte[] data = AktualnaData();
+                TablicaDoPakietu[licznikIndeksow] = czas[0];
                 licznikIndeksow++;
-                TablicaDoPakietu[licznikIndeksow] = AktualnyCzas()[1];
+                TablicaDoPakietu[licznikIndeksow] = czas[1];
                 licznikIndeksow++;
 
-            TablicaDoPakietu[licznikIndeksow] = AktualnaData()[0];
+            TablicaDoPakietu[licznikIndeksow] = data[0];
                 licznikIndeksow++;
-                TablicaDoPakietu[licznikIndeksow] = AktualnaData()[1];
+                TablicaDoPakietu[licznikIndeksow] = data[1];
                 licznikIndeksow++;
             }
 
@@ -446,8 +448,7 @@ namespace BlackBox2
 
         /// <summary>
         /// The serial with dashes stripped must parse as a uint, or Convert throws. The result is
-        /// little-endian. Only three bytes are filled, so values above 0xFFFFFF lose their top byte
-        /// and ciag[3] is always 0.
+        /// little-endian, all four bytes.
         /// </summary>
         private byte[] ciagPodzielnika(string serial)
         {
@@ -457,12 +458,14 @@ namespace BlackBox2
             byte low = (byte)(serialOdUzytkownika);
             byte ml = (byte)(serialOdUzytkownika >> 8);
             byte mh = (byte)(serialOdUzytkownika >> 16);
+            byte hh = (byte)(serialOdUzytkownika >> 24);
 
             byte[] ciag = new byte[4];
 
             ciag[0] = low;
             ciag[1] = ml;
             ciag[2] = mh;
+            ciag[3] = hh;
             return ciag;
         }
 
@@ -504,10 +507,11 @@ namespace BlackBox2
             ushort wynik;
 
             ushort ilosczasu;
+            DateTime teraz = DateTime.Now;
 
-            ilosczasu = (ushort)(DateTime.Now.Hour * 60 * 30 );
-            ilosczasu += (ushort)(DateTime.Now.Minute * 30);
-            ilosczasu += (byte)(DateTime.Now.Second / 2);
+            ilosczasu = (ushort)(teraz.Hour * 60 * 30 );
+            ilosczasu += (ushort)(teraz.Minute * 30);
+            ilosczasu += (byte)(teraz.Second / 2);
             wynik = ilosczasu;// wpisanie do timestampa
 
 

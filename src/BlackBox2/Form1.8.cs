@@ -1278,8 +1278,8 @@ namespace BlackBox2
                 dzienx = 28;
                 nudStartDzien.Value = dzienx;
             }
-            // The year 2000 is a leap year, so the day of the year computed below counts February
-            // as 29 days. PodajDate adds the extra day only for leap years.
+            // As in AktualnaData, the day of the year counts February as 28 days: in a leap year it
+            // is lowered by one from day 60 on, and PodajDate adds that day back.
             data = new DateTime(2000, 9, 1);
             poprawna = false;
             while (!poprawna)
@@ -1298,6 +1298,8 @@ namespace BlackBox2
             // The day of the year fits in 9 bits (at most 366), so it does not spill into the year
             // bits. The year byte must stay at 127 or below, or the shift overflows the ushort.
             ushort dz = (ushort)(data.DayOfYear);
+            if ((dz >= 60) && leapYear(data.Year))
+                dz--;
 
             bufor |= dz;
             byte[] daneDoWyslania = new byte[2];

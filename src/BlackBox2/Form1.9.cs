@@ -907,22 +907,23 @@ namespace BlackBox2
                                 values = a.Split(";".ToCharArray());
 
                                 // A line with fewer than three fields throws
-                                // IndexOutOfRangeException, which stops the load at that line and
-                                // keeps only the rows read so far. Extra fields are ignored.
+                                // IndexOutOfRangeException, which stops the load and leaves the
+                                // list empty. Extra fields are ignored.
                                 gvKonfiguracje.Rows.Add(values[0], values[1], values[2]);
                             }
                         }
                     }
-                    // Signature assignments are cleared because they refer to labels from the
-                    // previous list.
-                    for (int i = 0; i < gvSygnatury.RowCount; i++)
-                    {
-                        gvSygnatury[1, i].Value = "";
-                    }
                 }
                 catch (Exception ex)
                 {
+                    gvKonfiguracje.Rows.Clear();
                     MessageBox.Show(ed("langOperacjaNieudana"), ex.ToString());
+                }
+                // Signature assignments are cleared because they refer to labels from the
+                // previous list, which is gone whether or not the file was read.
+                for (int i = 0; i < gvSygnatury.RowCount; i++)
+                {
+                    gvSygnatury[1, i].Value = "";
                 }
                 aktualizujSpisKonfiguracji();
                 // The controls are filled from the row that is current after loading. The hex in

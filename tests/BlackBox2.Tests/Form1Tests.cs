@@ -44,5 +44,23 @@ namespace BlackBox2.Tests
                 }
             });
         }
+
+        [Fact]
+        public void StartOfWorkDateAfterFebruaryInALeapYearReadsBackAsEntered()
+        {
+            Ui.Run(() =>
+            {
+                using (Form1 f = new Form1())
+                {
+                    int year = DateTime.Now.Year + 1;
+                    while (!DateTime.IsLeapYear(year)) year++;
+                    Ui.Get<NumericUpDown>(f, "nudStartRok").Value = year;
+                    Ui.Get<NumericUpDown>(f, "nudStartMiesiac").Value = 3;
+                    Ui.Get<NumericUpDown>(f, "nudStartDzien").Value = 1;
+                    byte[] word = (byte[])Ui.Call(f, "dataRozpoczeciaPracy");
+                    Assert.Equal(new DateTime(year, 3, 1).ToShortDateString(), f.PodajDate((ushort)(word[0] + (word[1] << 8))));
+                }
+            });
+        }
     }
 }
