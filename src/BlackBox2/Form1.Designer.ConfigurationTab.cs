@@ -10,7 +10,7 @@ namespace BlackBox2
         /// Designer layout; private key spans 0–65535, working life 0–15 years, 0 meaning
         /// unlimited.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeComponentConfigurationTab()
         {
             // 
             // Column_langIRDataWskazanieWUkradzieMiesiecznymNarastajacoUC18

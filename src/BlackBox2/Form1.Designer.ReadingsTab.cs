@@ -8,7 +8,7 @@ namespace BlackBox2
 /// <summary>
 /// Both period checkboxes share one handler, as do both grid double-click events.
 /// </summary>
-private void InitializeComponentPart2()
+private void InitializeComponentReadingsTab()
         {
              // 
             // chZakonczonyOkres

@@ -20,9 +20,9 @@ namespace BlackBox2
         /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
-        /// InitializeComponentPart2 and InitializeComponentPart3 hold the middle of this
-        /// method: Part2 continues the chZakonczonyOkres block and Part3 ends inside the
-        /// children of grStartPodzielnika.
+        /// InitializeComponentReadingsTab and InitializeComponentConfigurationTab hold the middle
+        /// of this method: the first continues the chZakonczonyOkres block and the second ends
+        /// inside the children of grStartPodzielnika.
         /// </summary>
         private void InitializeComponent()
         {
@@ -901,8 +901,8 @@ namespace BlackBox2
             this.chZakonczonyOkres.Name = "chZakonczonyOkres";
             this.chZakonczonyOkres.Size = new System.Drawing.Size(15, 14);
             this.chZakonczonyOkres.TabIndex = 11;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
+            this.InitializeComponentReadingsTab();
+            this.InitializeComponentConfigurationTab();
             // 
             // nudStartOkresDzien
             // 
