@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace DeviceStandIn
 {
     /// <summary>
-    /// The data collector's state and its answers (protocol.md §2). The state comes from the
+    /// The data collector's state and its answers. The state comes from the
     /// data file's [device] and [reading] sections and changes in memory only.
     /// </summary>
     internal sealed class Device
@@ -160,7 +160,7 @@ namespace DeviceStandIn
             return Short(ok ? Ack1 : Nack1);
         }
 
-        /// <summary>protocol.md §2.1 step 3, in wrapping uint arithmetic.</summary>
+        /// <summary>The authorisation hash, as Form1.authHash computes it, in wrapping uint arithmetic.</summary>
         public static uint Hash(uint requestId, uint serial, byte revision, byte type)
         {
             uint hash = requestId + serial;
@@ -172,7 +172,7 @@ namespace DeviceStandIn
             return hash;
         }
 
-        /// <summary>STATUS at the offsets of protocol.md §2.2; bytes not listed there stay 0.</summary>
+        /// <summary>STATUS at the offsets the program reads; the other bytes stay 0.</summary>
         private byte[] StatusFrame()
         {
             DateTime now = Now;
@@ -200,8 +200,8 @@ namespace DeviceStandIn
         }
 
         /// <summary>
-        /// CFG (protocol.md §2.4): byte 3 says which fields follow (bit 0 time and date, bit 1 work
-        /// word, bit 2 serial), byte 4 what to do (bit 0 delete all readings, bit 4 reset status
+        /// CFG (as Form1.BMBBConfigCFG builds it): byte 3 says which fields follow (bit 0 time and
+        /// date, bit 1 work word, bit 2 serial), byte 4 what to do (bit 0 delete all readings, bit 4 reset status
         /// group B). The configuration date becomes the device's date. False for a frame too short
         /// for its fields or with an invalid date; it is then not answered.
         /// </summary>

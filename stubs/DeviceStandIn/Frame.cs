@@ -5,10 +5,10 @@ using System.Collections.Generic;
 namespace DeviceStandIn
 {
     /// <summary>
-    /// Frames as protocol.md §1 describes them: len_lo len_hi payload… crc_hi crc_lo. The length
+    /// Frames as Form1.pakiet builds them: len_lo len_hi payload… crc_hi crc_lo. The length
     /// field counts the payload bytes; the CRC (CRC-16/EN-13757: polynomial 0x3D65, init 0, result
     /// complemented) covers everything before it and is sent high byte first.
-    /// "Offset" below is always an index into the whole frame, as in protocol.md.
+    /// "Offset" below is always an index into the whole frame.
     /// </summary>
     internal static class Frame
     {

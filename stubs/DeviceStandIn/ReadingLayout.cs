@@ -4,8 +4,8 @@ using System;
 namespace DeviceStandIn
 {
     /// <summary>
-    /// The DBDATA (0x58) record of one heat-cost allocator in the new-firmware layout of
-    /// protocol.md §3.1 (version ≥ 2.2, byte 17 = 137, so S = 155). Each field of a [reading]
+    /// The DBDATA (0x58) record of one heat-cost allocator in the new-firmware layout that
+    /// Form1.ReadingsToGrid.cs decodes (version ≥ 2.2, byte 17 = 137, so S = 155). Each field of a [reading]
     /// section of the data file is written at its frame offset. The frame is 365 bytes, so the
     /// CRC lies after the last field the decoder reads (byte 362).
     /// </summary>

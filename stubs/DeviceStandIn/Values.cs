@@ -5,7 +5,7 @@ using System.Globalization;
 namespace DeviceStandIn
 {
     /// <summary>
-    /// The device's date and time words (protocol.md §4) and the parsing of the data file's
+    /// The device's date and time words and the parsing of the data file's
     /// readable values into the numbers the frames carry. Parse errors throw FormatException.
     /// </summary>
     internal static class Values

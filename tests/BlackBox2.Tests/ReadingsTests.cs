@@ -12,7 +12,7 @@ using Xunit;
 namespace BlackBox2.Tests
 {
     /// <summary>
-    /// The readings tab (issue 5): reading the device's database into gvAllocators, the column
+    /// The readings tab: reading the device's database into gvAllocators, the column
     /// groups, the saved column layout, hidden columns, resizing, the CSV export, and the rules of
     /// the decoder that fills the grid.
     /// </summary>
@@ -311,11 +311,11 @@ namespace BlackBox2.Tests
                     // first frame, the rest of it with the start of the second, then the rest; each
                     // piece read by a tick of its own.
                     string end = "/tmp/device-end-" + Path.GetFileName(Device.Port);
-                    using (var device = new FileStream(end, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1))
+                    using (var stream = new FileStream(end, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1))
                         foreach (int[] piece in new[] { new[] { 0, 100 }, new[] { 100, 413 }, new[] { 413, 726 } })
                         {
-                            device.Write(frames, piece[0], piece[1] - piece[0]);
-                            device.Flush();
+                            stream.Write(frames, piece[0], piece[1] - piece[0]);
+                            stream.Flush();
                             Ui.Wait(() => Ui.Get<byte[]>(f, "bufor").Length == piece[1] % 363 && g.RowCount == rows + piece[1] / 363);
                         }
                     Assert.Equal(new[] { "11111111", "22222222" }, Column(g, "Column_langIRDataNumerSeryjny").Skip(rows));

@@ -13,13 +13,13 @@ using Xunit;
 namespace BlackBox2.Tests
 {
     /// <summary>
-    /// The serial-connection jobs (issue 4) through Form1 against the device stand-in, and the
+    /// The serial-connection jobs through Form1 against the device stand-in, and the
     /// receive rules they rest on, fed as raw bytes through a pseudo-terminal of the test's own.
     /// </summary>
     [Collection("UI")]
     public class SerialTests
     {
-        // Frames from protocol.md: AUTH PUB of serial 1234567, revision 1, type 2, request id
+        // Sample frames: AUTH PUB of serial 1234567, revision 1, type 2, request id
         // 0x12345678, and the hash reply it must get; a 48-byte STATUS of serial 1234567 with 10
         // readings.
         static readonly byte[] AuthRequest = Hex("01 00 53 F1 33");
