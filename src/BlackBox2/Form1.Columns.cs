@@ -50,7 +50,7 @@ namespace BlackBox2
           return wynik;
         }
 
-		void rtStatus_TextChanged_1(object sender, System.EventArgs e)
+		void rtStatus_TextChanged(object sender, System.EventArgs e)
 		{
 			// Keeps the start screen's status box showing the same text as the main one.
 			rtStatusStartScreen.Text = rtStatus.Text;
@@ -181,7 +181,7 @@ namespace BlackBox2
             wczytajPorty();
         }
 
-        void btDev_Click(object sender, EventArgs e)
+        void btSaveOrder_Click(object sender, EventArgs e)
         {
             zapiszUkladKolumn();
         }

@@ -777,7 +777,7 @@ namespace BlackBox2
             this.btSaveOrder.TabIndex = 7;
             this.btSaveOrder.Text = "Zapisz";
             this.btSaveOrder.UseVisualStyleBackColor = true;
-            this.btSaveOrder.Click += new System.EventHandler(this.btDev_Click);
+            this.btSaveOrder.Click += new System.EventHandler(this.btSaveOrder_Click);
             // 
             // btRecallOrder
             // 
@@ -2256,7 +2256,7 @@ namespace BlackBox2
             this.mtbSerialBMBB.Name = "mtbSerialBMBB";
             this.mtbSerialBMBB.Size = new System.Drawing.Size(120, 23);
             this.mtbSerialBMBB.TabIndex = 1;
-            this.mtbSerialBMBB.TextChanged += new System.EventHandler(this.maskedTextBox1_TextChanged);
+            this.mtbSerialBMBB.TextChanged += new System.EventHandler(this.mtbSerialBMBB_TextChanged);
             // 
             // panel6
             // 
@@ -2372,7 +2372,7 @@ namespace BlackBox2
             this.rtStatus.Size = new System.Drawing.Size(560, 94);
             this.rtStatus.TabIndex = 0;
             this.rtStatus.Text = "";
-            this.rtStatus.TextChanged += new System.EventHandler(this.rtStatus_TextChanged_1);
+            this.rtStatus.TextChanged += new System.EventHandler(this.rtStatus_TextChanged);
             // 
             // btWyswietlStatus
             // 
@@ -2383,7 +2383,7 @@ namespace BlackBox2
             this.btWyswietlStatus.TabIndex = 1;
             this.btWyswietlStatus.Text = "Czytaj status";
             this.btWyswietlStatus.UseVisualStyleBackColor = true;
-            this.btWyswietlStatus.Click += new System.EventHandler(this.button1_Click);
+            this.btWyswietlStatus.Click += new System.EventHandler(this.btWyswietlStatus_Click);
             // 
             // panel3
             // 
@@ -2548,7 +2548,7 @@ namespace BlackBox2
             this.btOdbierzRaporty.TabIndex = 1;
             this.btOdbierzRaporty.Text = "Odbierz dane";
             this.btOdbierzRaporty.UseVisualStyleBackColor = true;
-            this.btOdbierzRaporty.Click += new System.EventHandler(this.button2_Click);
+            this.btOdbierzRaporty.Click += new System.EventHandler(this.btOdbierzRaporty_Click);
             // 
             // btWriteToFileReports
             // 
@@ -2758,7 +2758,7 @@ namespace BlackBox2
             this.rtRaport.Size = new System.Drawing.Size(1000, 150);
             this.rtRaport.TabIndex = 0;
             this.rtRaport.Text = "";
-            this.rtRaport.TextChanged += new System.EventHandler(this.rtStatus_TextChanged);
+            this.rtRaport.TextChanged += new System.EventHandler(this.rtRaport_TextChanged);
             // 
             // Columna2
             // 

@@ -575,7 +575,7 @@ namespace BlackBox2
             }
         }
 
-		private void button2_Click(object sender, System.EventArgs e)
+		private void btOdbierzRaporty_Click(object sender, System.EventArgs e)
 		{
 			if(portWlaczony==true)
 			{
@@ -654,7 +654,7 @@ namespace BlackBox2
 			}
 		}
 
-		private void button1_Click(object sender, System.EventArgs e)
+		private void btWyswietlStatus_Click(object sender, System.EventArgs e)
 		{
 			if(portWlaczony==true)
 			{

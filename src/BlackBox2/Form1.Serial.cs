@@ -555,7 +555,7 @@ namespace BlackBox2
             }
         }
 
-        private void rtStatus_TextChanged(object sender, EventArgs e)
+        private void rtRaport_TextChanged(object sender, EventArgs e)
         {
             rtRaport.ScrollToCaret();
         }

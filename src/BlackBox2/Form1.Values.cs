@@ -684,7 +684,7 @@ namespace BlackBox2
         }
         #endregion
 
-        private void maskedTextBox1_TextChanged(object sender, EventArgs e)
+        private void mtbSerialBMBB_TextChanged(object sender, EventArgs e)
         {
             koloruj(mtbSerialBMBB);
         }
