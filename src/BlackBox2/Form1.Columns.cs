@@ -220,9 +220,9 @@ namespace BlackBox2
         		String ustawienie;
         		if (kolejnosc.IndexOf(';')>-1)
         		{
-        			int tmp = kolejnosc.IndexOf(';');
-        			ustawienie = kolejnosc.Substring(0,tmp);
-        			kolejnosc = kolejnosc.Substring(kolejnosc.IndexOf(';')+1,kolejnosc.Length-tmp-1);
+        			int indeksSrednika = kolejnosc.IndexOf(';');
+        			ustawienie = kolejnosc.Substring(0,indeksSrednika);
+        			kolejnosc = kolejnosc.Substring(kolejnosc.IndexOf(';')+1,kolejnosc.Length-indeksSrednika-1);
         			// Convert.ToInt16 limits positions and widths to the short range. Values
         			// outside it throw an OverflowException.
         			pozycja = Convert.ToInt16(ustawienie.Substring(0,ustawienie.IndexOf(':')));
@@ -306,9 +306,9 @@ namespace BlackBox2
         		int kolumna=-1;
         		if (kolumny.IndexOf(';')>-1)
         		{
-        			int tmp = kolumny.IndexOf(';');
-        			ustawienie = kolumny.Substring(0,tmp);
-        			kolumny = kolumny.Substring(tmp+1,kolumny.Length-tmp-1);
+        			int indeksSrednika = kolumny.IndexOf(';');
+        			ustawienie = kolumny.Substring(0,indeksSrednika);
+        			kolumny = kolumny.Substring(indeksSrednika+1,kolumny.Length-indeksSrednika-1);
         			kolumna = Convert.ToInt16(ustawienie);
         		}
         		else

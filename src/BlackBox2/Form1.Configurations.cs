@@ -652,7 +652,7 @@ namespace BlackBox2
                 _wspolczynnikLokaluWMM = new byte[] { wspolczynnikLokaluWMM()[0], wspolczynnikLokaluWMM()[1] };// wspolczynniki
 
                 _RKRmocNadajnika = mocNadajnikaRKR();
-                _RKRdniTygodnia = dniTykodniaRKR();
+                _RKRdniTygodnia = dniTygodniaRKR();
                 _RKRmiesiace = new byte[] { miesiaceRKR()[0], miesiaceRKR()[1] };
                 _RKRdzienZakonczeniaTransmisji = dzienZakonczeniaTransmisjiRKR();
                 _RKRdzienRozpoczeciaTransmisji = dzienRozpoczeciaTransmisjiRKR();
@@ -661,7 +661,7 @@ namespace BlackBox2
                 _RKRokresTransmisjiRadiowej = new byte[] { okresTransmisjiRKR()[0], okresTransmisjiRKR()[1] };
 
                 _RKPmocNadajnika = mocNadajnikaRKP();
-                _RKPdniTygodnia = dniTykodniaRKP();
+                _RKPdniTygodnia = dniTygodniaRKP();
                 _RKPmiesiace = new byte[] { miesiaceRKP()[0], miesiaceRKP()[1] };
                 _RKPdzienZakonczeniaTransmisji = dzienZakonczeniaTransmisjiRKP();
                 _RKPdzienRozpoczeciaTransmisji = dzienRozpoczeciaTransmisjiRKP();

@@ -43,7 +43,7 @@ namespace BlackBox2
             this.devSendHEX = new System.Windows.Forms.Button();
             this.labHexWithout0x = new System.Windows.Forms.Label();
             this.tbHexWithout0x = new System.Windows.Forms.TextBox();
-            this.timerAutorzyacja = new System.Windows.Forms.Timer(this.components);
+            this.timerAutoryzacja = new System.Windows.Forms.Timer(this.components);
             this.btOdczytajCalaBaze = new System.Windows.Forms.Button();
             this.timerOdczytyDoGrida = new System.Windows.Forms.Timer(this.components);
             this.btWriteReadingsToFile = new System.Windows.Forms.Button();
@@ -2769,12 +2769,12 @@ namespace BlackBox2
             // 
             this.timerKomunikaty.Enabled = true;
             this.timerKomunikaty.Interval = 100;
-            this.timerKomunikaty.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timerKomunikaty.Tick += new System.EventHandler(this.timerKomunikaty_Tick);
             // 
-            // timerAutorzyacja
+            // timerAutoryzacja
             // 
-            this.timerAutorzyacja.Interval = 2000;
-            this.timerAutorzyacja.Tick += new System.EventHandler(this.timerAutorzyacja_Tick);
+            this.timerAutoryzacja.Interval = 2000;
+            this.timerAutoryzacja.Tick += new System.EventHandler(this.timerAutoryzacja_Tick);
             // 
             // timerOdczytyDoGrida
             // 

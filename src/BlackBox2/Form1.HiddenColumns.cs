@@ -21,7 +21,7 @@ namespace BlackBox2
             // The entry keeps the column index plus the header with its period label; restoring
             // looks entries up by that index. An earlier entry for the column is dropped first,
             // so a recall lists each hidden column once.
-            usunZLIstyUkyrytych(kolumna);
+            usunZListyUkrytych(kolumna);
             this.listaUkrytychPojedynczychKolumn.Add(new Form1.kolumna(kolumna, str.ToString()));
             this.gvAllocators.Columns[kolumna].Visible = false;
         }
@@ -37,7 +37,7 @@ namespace BlackBox2
                 this.lbHiddenColumns.Items.RemoveAt(this.lbHiddenColumns.SelectedIndex);
 
                 // ukryjKolumne keeps one entry per column, so removing the first one is enough.
-                usunZLIstyUkyrytych(indeks);
+                usunZListyUkrytych(indeks);
 
                 // Runs after the column is shown and its entries removed, so group visibility is
                 // recomputed from the updated state.
@@ -46,7 +46,7 @@ namespace BlackBox2
             }
         }
 
-        private void usunZLIstyUkyrytych(int index)
+        private void usunZListyUkrytych(int index)
         {
             for (int x = 0; x < this.listaUkrytychPojedynczychKolumn.Count; x++)
             {

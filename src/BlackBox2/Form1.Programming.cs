@@ -73,14 +73,14 @@ namespace BlackBox2
 				{
 					int rekordBiezacy=gvKonfiguracje.CurrentRow.Index;
 					string nazwaBiezacaKonfiguracjiZNumeremIndeksem=gvKonfiguracje[0,gvKonfiguracje.CurrentRow.Index].Value.ToString()+". "+gvKonfiguracje[1,gvKonfiguracje.CurrentRow.Index].Value.ToString();
-					string nazwaKonfiguracjiDotychczasWJedynce="";
+					string nazwaKonfiguracjiDotychczasWDwojce="";
 					int rekordWcelu=-1;
 					for(int i=0; i<gvKonfiguracje.RowCount; i++)
 					{
 						if(Convert.ToInt16(gvKonfiguracje[0,i].Value) == 2)
 						{
 							rekordWcelu=i;
-							nazwaKonfiguracjiDotychczasWJedynce=gvKonfiguracje[0,i].Value.ToString()+". "+gvKonfiguracje[1,i].Value.ToString();
+							nazwaKonfiguracjiDotychczasWDwojce=gvKonfiguracje[0,i].Value.ToString()+". "+gvKonfiguracje[1,i].Value.ToString();
 							break;
 						}
 					}
@@ -91,7 +91,7 @@ namespace BlackBox2
 						gvKonfiguracje[0,rekordWcelu].Value=numerOddawanej;
 						for(int i=0; i<gvSygnatury.RowCount; i++)
 						{
-							if(gvSygnatury[1,i].Value.ToString().Trim().CompareTo(nazwaKonfiguracjiDotychczasWJedynce)==0)
+							if(gvSygnatury[1,i].Value.ToString().Trim().CompareTo(nazwaKonfiguracjiDotychczasWDwojce)==0)
 							{
 								gvSygnatury[1,i].Value="";
 							}
@@ -291,11 +291,11 @@ namespace BlackBox2
 						{
 							pakietGotowy.Append(ByteToHexWithoutSpace(new byte[1]{this.BBIdentyfikatorFunkcjiKonfiguracjaReceptur}));
 						}
-						ushort dlugoscPakietu=Convert.ToUInt16(gvKonfiguracje[0,i].Value);
+						ushort numerKonfiguracji=Convert.ToUInt16(gvKonfiguracje[0,i].Value);
 						// The value of column 0 is written as two bytes, low byte first, so 258
 						// becomes "0201". Values above 65535 or below 0 make Convert.ToUInt16
 						// throw.
-						pakietGotowy.Append(ByteToHexWithoutSpace(new byte[2]{(byte)(dlugoscPakietu&0xFF),(byte)(dlugoscPakietu>>8)}));
+						pakietGotowy.Append(ByteToHexWithoutSpace(new byte[2]{(byte)(numerKonfiguracji&0xFF),(byte)(numerKonfiguracji>>8)}));
 						pakietGotowy.Append(ByteToHexWithoutSpace(KodujNazweKonfiguracji(gvKonfiguracje[1,i].Value.ToString())));
 						pakietGotowy.Append(gvKonfiguracje[2,i].Value.ToString().Trim());
 						this.listaKonfiguracji.Add(pakietGotowy.ToString());
@@ -407,7 +407,7 @@ namespace BlackBox2
 			{
 				this.flag_ANULUJ=false;
 				this.btAnulujWysylanieKonfiguracjiISygnatur.Enabled=true;
-				byte iloscPodzialow=30;
+				byte maksRekordowWPakiecie=30;
 				for(int i=0; i<this.gvSygnatury.RowCount; i++)
 				{
 					if(this.gvSygnatury[1,i].Value.ToString().Trim().Length>0)
@@ -426,32 +426,32 @@ namespace BlackBox2
 					// This is a ceiling division that splits signatures into packets of at most 30
 					// records. For example, 61 signatures give 61/30 = 2.03, which truncates to 2
 					// and is then raised to 3 packets of 30, 30 and 1.
-					double zmienna=((double)this.listaSygnatur.Count/(double)iloscPodzialow);
+					double dokladnaIloscPakietow=((double)this.listaSygnatur.Count/(double)maksRekordowWPakiecie);
 					int iloscPakietow;
-					iloscPakietow=(int)Math.Truncate(zmienna);
-					if(iloscPakietow<zmienna)
+					iloscPakietow=(int)Math.Truncate(dokladnaIloscPakietow);
+					if(iloscPakietow<dokladnaIloscPakietow)
 						iloscPakietow++;
 					for(int g=0; g<iloscPakietow; g++)
 					{
 						StringBuilder pakiet;
 						pakiet=new StringBuilder("5D");
 						byte ileRekordow=0;
-						StringBuilder pakietTreserf;
-						pakietTreserf=new StringBuilder("");
-						while(ileRekordow<iloscPodzialow)
+						StringBuilder rekordySygnatur;
+						rekordySygnatur=new StringBuilder("");
+						while(ileRekordow<maksRekordowWPakiecie)
 						{
 							if(this.listaSygnatur.Count<=0)
 								break;
 							ileRekordow++;
-							string singlererf = (string)this.listaSygnatur[0];
+							string rekordSygnatury = (string)this.listaSygnatur[0];
 							this.listaSygnatur.RemoveAt(0);
-							pakietTreserf.Append(singlererf);
+							rekordySygnatur.Append(rekordSygnatury);
 						}						
 						// The record count goes first and is always between 1 and 30, so it fits
 						// one byte. The function id follows it.
 						pakiet.Append(ByteToHexWithoutSpace(new byte[1]{ileRekordow}));
 						pakiet.Append(ByteToHexWithoutSpace(new byte[1]{this.BBIdentyfikatorFunkcjiKonfiguracjaSygnatur}));
-						pakiet.Append(pakietTreserf.ToString());
+						pakiet.Append(rekordySygnatur.ToString());
 						this.listaPakietow.Add(pakiet.ToString());
 					}
 					string pakietZListy = (string)this.listaPakietow[0];
@@ -561,16 +561,16 @@ namespace BlackBox2
                     int dodajDoPola = i * 12;
                     // The serial number is built from bytes 7 to 10 of the record, passed highest
                     // offset first.
-                    string temp2 = NrSeryjny(raport[10 + dodajDoPola], raport[9 + dodajDoPola], raport[8 + dodajDoPola], raport[7 + dodajDoPola]);
+                    string numerSeryjny = NrSeryjny(raport[10 + dodajDoPola], raport[9 + dodajDoPola], raport[8 + dodajDoPola], raport[7 + dodajDoPola]);
                     // Bytes 13 and 14 are read as a little-endian date word. Bytes 11 and 12 are a
                     // little-endian time word that is doubled before formatting, so bytes
                     // 0x10,0x00 pass 32.
-                    string temp3 = PodajDate((ushort)(raport[13 + dodajDoPola] + raport[14 + dodajDoPola] * 256)) + " " + PodajCzas(2 * (raport[11 + dodajDoPola] + raport[12 + dodajDoPola] * 256));
-                    string temp4 = raport[15 + dodajDoPola].ToString();
+                    string dataICzas = PodajDate((ushort)(raport[13 + dodajDoPola] + raport[14 + dodajDoPola] * 256)) + " " + PodajCzas(2 * (raport[11 + dodajDoPola] + raport[12 + dodajDoPola] * 256));
+                    string numerKonfiguracji = raport[15 + dodajDoPola].ToString();
                     // A status byte of exactly 1 means success, and every other value is shown as
                     // failure.
-                    string temp25 = (raport[16 + dodajDoPola] == 1) ? langBMBB_SerwisUdany : langBMBB_SerwisNieudany;
-                    this.gvReports.Rows.Add(temp2, temp3, temp4, temp25);
+                    string statusOperacji = (raport[16 + dodajDoPola] == 1) ? langBMBB_SerwisUdany : langBMBB_SerwisNieudany;
+                    this.gvReports.Rows.Add(numerSeryjny, dataICzas, numerKonfiguracji, statusOperacji);
                 }
             }
         }
@@ -614,14 +614,14 @@ namespace BlackBox2
 				saveFileDialog.InitialDirectory=@"C:/";
 				if(saveFileDialog.ShowDialog()==DialogResult.OK)
 				{
-					StringBuilder headers = new StringBuilder("");
+					StringBuilder zawartoscCsv = new StringBuilder("");
 					foreach (DataGridViewColumn column in gvReports.Columns)
 					{
-						headers.Append(column.HeaderText + ";");
+						zawartoscCsv.Append(column.HeaderText + ";");
 					}
 					// This drops the trailing ';' after the last header.
-					headers.Remove(headers.Length - 1, 1);
-					headers.Append(Environment.NewLine);
+					zawartoscCsv.Remove(zawartoscCsv.Length - 1, 1);
+					zawartoscCsv.Append(Environment.NewLine);
 
 					foreach (DataGridViewRow row in gvReports.Rows) 
 					{
@@ -631,22 +631,22 @@ namespace BlackBox2
 							// number of columns.
 							if (cell.Value != null) 
 							{
-								headers.Append(cell.Value.ToString());
+								zawartoscCsv.Append(cell.Value.ToString());
 								if (cell.ColumnIndex < gvReports.ColumnCount - 1) 
 								{
-									headers.Append(";");
+									zawartoscCsv.Append(";");
 								}
 							}
 							else if (cell.ColumnIndex < gvReports.ColumnCount - 1)
 							{
-								headers.Append(";");
+								zawartoscCsv.Append(";");
 							}
 						}
-						headers.Append(Environment.NewLine);
+						zawartoscCsv.Append(Environment.NewLine);
 					}
-					headers.Append(Environment.NewLine);
+					zawartoscCsv.Append(Environment.NewLine);
 					TextWriter writer = new StreamWriter(saveFileDialog.FileName);
-					writer.Write(headers);
+					writer.Write(zawartoscCsv);
 					writer.Close();
 				}
 				saveFileDialog.Dispose();

@@ -267,12 +267,12 @@ namespace BlackBox2
 
                 if (indeksySlowNiezgodne.Count > 0)
                 {
-                    StringBuilder temp = new StringBuilder("Check count of comma separators at elements:\n");
+                    StringBuilder komunikat = new StringBuilder("Check count of comma separators at elements:\n");
                     for (int i = 0; i < indeksySlowNiezgodne.Count; i++)
                     {
-                        temp.Append(indeksySlowNiezgodne[i].ToString() + "\n");
+                        komunikat.Append(indeksySlowNiezgodne[i].ToString() + "\n");
                     }
-                    MessageBox.Show(temp.ToString(), "File dictionary.dict is corrupted!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(komunikat.ToString(), "File dictionary.dict is corrupted!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
         }
@@ -301,14 +301,14 @@ namespace BlackBox2
         /// </summary>
         private void AktualizacjaDanychProgramowania()
         {
-            byte a = 0;
+            byte flagiParametrowPracy = 0;
             // Bit 0 is set when daylight-saving time is NOT used, so an unchecked box sets it.
             if (chUzywajCzasuLetniegoBB.Checked == false)
-                a++;
+                flagiParametrowPracy++;
             if (chUkryjFunkcjeSerwisoweBB.Checked == true)
-                a += 2;
+                flagiParametrowPracy += 2;
             if (chBlokadaNadpisywaniaBB.Checked == true)
-                a += 4;
+                flagiParametrowPracy += 4;
 
             byte lang = 0;
             if (rbPolskiBB.Checked)
@@ -322,7 +322,7 @@ namespace BlackBox2
 
             // Byte 1 carries the language code 0–3. If no radio button is checked it stays 0.
             BBSlowoKonfiguracyjneParametrowPracy[1] = lang;
-            BBSlowoKonfiguracyjneParametrowPracy[0] = a;
+            BBSlowoKonfiguracyjneParametrowPracy[0] = flagiParametrowPracy;
 
             BBIdentyfikatorKonfiguracjiRamkiBMBBConfigCFG = 0;
             if (chAktualizacjaCzasuBB.Checked)
@@ -480,17 +480,17 @@ namespace BlackBox2
         private byte[] AktualnaData()
         {
 
-            DateTime TempoTEST = DateTime.Now;
+            DateTime teraz = DateTime.Now;
 
             ushort data = 0;
 
 
             // rok -2000
-            byte yearTemp = (byte)(TempoTEST.Year - 2000);
-            data = (ushort)(data | (yearTemp << 9));
+            byte rok = (byte)(teraz.Year - 2000);
+            data = (ushort)(data | (rok << 9));
 
-            ushort dzien = (ushort)TempoTEST.DayOfYear;
-            if ((dzien >= 60) && leapYear(TempoTEST.Year))
+            ushort dzien = (ushort)teraz.DayOfYear;
+            if ((dzien >= 60) && leapYear(teraz.Year))
                 dzien--;
             data |= dzien;
 

@@ -139,16 +139,16 @@ namespace BlackBox2
                 f.Dispose();
                 if (wybranoJezyk != 99)
                 {
-                    RegistryKey j = Registry.CurrentUser.OpenSubKey(kluczRejestru, true);
-                    if (wybranoJezyk == 0) { j.SetValue("language", "pl"); rbPolski.Checked = true;  }
-                    if (wybranoJezyk == 1) { j.SetValue("language", "en"); rbAngielski.Checked = true;  }
-                    if (wybranoJezyk == 2) { j.SetValue("language", "it"); rbWloski.Checked = true;  }
-                    if (wybranoJezyk == 3) { j.SetValue("language", "fr"); rbFrancuski.Checked = true;  }
-                    if (wybranoJezyk == 4) { j.SetValue("language", "es"); rbHiszpanski.Checked = true;  }
-                    if (wybranoJezyk == 5) { j.SetValue("language", "cz"); rbCzeski.Checked = true;  }
-                    if (wybranoJezyk == 6) { j.SetValue("language", "tur"); rbTurecki.Checked = true;  }
+                    RegistryKey rejestr = Registry.CurrentUser.OpenSubKey(kluczRejestru, true);
+                    if (wybranoJezyk == 0) { rejestr.SetValue("language", "pl"); rbPolski.Checked = true;  }
+                    if (wybranoJezyk == 1) { rejestr.SetValue("language", "en"); rbAngielski.Checked = true;  }
+                    if (wybranoJezyk == 2) { rejestr.SetValue("language", "it"); rbWloski.Checked = true;  }
+                    if (wybranoJezyk == 3) { rejestr.SetValue("language", "fr"); rbFrancuski.Checked = true;  }
+                    if (wybranoJezyk == 4) { rejestr.SetValue("language", "es"); rbHiszpanski.Checked = true;  }
+                    if (wybranoJezyk == 5) { rejestr.SetValue("language", "cz"); rbCzeski.Checked = true;  }
+                    if (wybranoJezyk == 6) { rejestr.SetValue("language", "tur"); rbTurecki.Checked = true;  }
                     wybranyJezyk = wybranoJezyk;
-                    j.Close();
+                    rejestr.Close();
                 }
             }
             else
@@ -205,7 +205,7 @@ namespace BlackBox2
 		
 		/// <summary>
 		/// Runs on the serial port's worker thread, not the UI thread. It only appends to buffers
-		/// and lists, and timer1_Tick later writes the queued lines into the controls.
+		/// and lists, and timerKomunikaty_Tick later writes the queued lines into the controls.
 		/// </summary>
 		private void comPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
@@ -245,13 +245,13 @@ namespace BlackBox2
 
                     // Moves the bytes after the frame to the front, so bufor always starts at a
                     // length field.
-                    byte[] bufor2 = new byte[bufor.Length - aktualnaDlugoscPakietu];
+                    byte[] pozostaleBajty = new byte[bufor.Length - aktualnaDlugoscPakietu];
                     int i;
                     for (i = 0; i < bufor.Length - aktualnaDlugoscPakietu; i++)
                     {
-                        bufor2[i] = bufor[aktualnaDlugoscPakietu + i];
+                        pozostaleBajty[i] = bufor[aktualnaDlugoscPakietu + i];
                     }
-                    bufor = bufor2;
+                    bufor = pozostaleBajty;
 
                     // Lets unrecognised frames still be logged by the catch-all branch at the end.
                     bool zareagowano = false;
@@ -285,7 +285,7 @@ namespace BlackBox2
                         bool crcok = CRCOK(ramka);
                         listaKomunikatow.Add(DateTime.Now.ToLongTimeString() + "." + DateTime.Now.Millisecond.ToString("D3") + " <== BMBB ACK1 " + ByteToHex(ramka) + " " + (crcok ? " " + langBMBB_CRCOK + "\n" : " " + langBMBB_CRCERROR + "\n"));
                         // trybAutoryzacji is set by autoryzacjaPolaczenia and cleared by
-                        // timerAutorzyacja. An ACK1 inside that window counts as a successful
+                        // timerAutoryzacja. An ACK1 inside that window counts as a successful
                         // authorisation and is followed at once by a status request.
                         if (trybAutoryzacji)
                         {
@@ -451,12 +451,12 @@ namespace BlackBox2
 		
 		/// <summary>
 		/// Opens the time window in which an ACK1 or NACK1 is read as the answer to this request.
-		/// timerAutorzyacja_Tick closes it.
+		/// timerAutoryzacja_Tick closes it.
 		/// </summary>
 		private void autoryzacjaPolaczenia()
         {
             trybAutoryzacji = true;
-            timerAutorzyacja.Enabled = true;
+            timerAutoryzacja.Enabled = true;
             byte[] pkt = pakiet("53"); //BMBB AUTHORIZE COMMAND NO 0 - REQ
             WriteData(pkt);
             listaKomunikatow.Add(DateTime.Now.ToLongTimeString() + "." + DateTime.Now.Millisecond.ToString("D3") + " ==> BMBB AUTH REQ " + ByteToHex(pkt) + "\n");
@@ -481,25 +481,25 @@ namespace BlackBox2
 		/// <summary>
 		/// Runs on the UI thread and drains every line queued by the serial handler, oldest first.
 		/// </summary>
-		private void timer1_Tick(object sender, EventArgs e)
+		private void timerKomunikaty_Tick(object sender, EventArgs e)
         {
-            string tempStr;
+            string komunikat;
             // Mono never raises DataReceived, so there the bytes waiting in the port are read here.
             if (Type.GetType("Mono.Runtime") != null && comPort.IsOpen && comPort.BytesToRead > 0)
                 comPort_DataReceived(comPort, null);
             while (listaKomunikatow.Count > 0)
             {
-                tempStr = listaKomunikatow[0].ToString();
+                komunikat = listaKomunikatow[0].ToString();
                 listaKomunikatow.RemoveAt(0);
                 // Shorter strings have no time prefix, so they are written uncoloured. Without
                 // this check the Substring(0, 12) below would throw.
-                if (tempStr.Length > 8)
+                if (komunikat.Length > 8)
                 {
-                    if (tempStr.IndexOf("==>") > -1)
+                    if (komunikat.IndexOf("==>") > -1)
                     {
                         rtRaport.SelectionColor = Color.Red;
                     }
-                    else if (tempStr.IndexOf("<==") > -1)
+                    else if (komunikat.IndexOf("<==") > -1)
                     {
                         rtRaport.SelectionColor = Color.Green;
                     }
@@ -510,16 +510,16 @@ namespace BlackBox2
                     // The first 12 characters are the time prefix built as long time plus "." plus
                     // three-digit milliseconds. Only that part is coloured by direction: red for
                     // sent, green for received, blue otherwise.
-                    rtRaport.AppendText(tempStr.Substring(0, 12));
+                    rtRaport.AppendText(komunikat.Substring(0, 12));
                     rtRaport.SelectionColor = Color.Black;
-                    rtRaport.AppendText(tempStr.Substring(12, tempStr.Length - 12));
+                    rtRaport.AppendText(komunikat.Substring(12, komunikat.Length - 12));
                     // Parses only received STATUS lines. The REQ check excludes the logged
                     // request, and the length check keeps the Substring in range.
-                    if (tempStr.IndexOf("BMBB STATUS") > -1 && tempStr.IndexOf("REQ") < 0 && tempStr.Length >= 38 + 137)
+                    if (komunikat.IndexOf("BMBB STATUS") > -1 && komunikat.IndexOf("REQ") < 0 && komunikat.Length >= 38 + 137)
                     {
                         // The "0000" prefix adds two leading bytes, so the indices below are
                         // offset by two from the hex text taken.
-                        byte[] status = HexToByte("0000" + tempStr.Substring(38, 137));
+                        byte[] status = HexToByte("0000" + komunikat.Substring(38, 137));
                         int szerW = 55;
 
                         rtStatus.AppendText(rozszerzStr(ed("langBMBBStatus_SerialNo") + ":", szerW) + NrSeryjny(status[5], status[4], status[3], status[2]) + "\n");
@@ -550,7 +550,7 @@ namespace BlackBox2
                 }
                 else
                 {
-                    rtRaport.AppendText(tempStr);
+                    rtRaport.AppendText(komunikat);
                 }
             }
         }
@@ -606,10 +606,10 @@ namespace BlackBox2
         /// A single tick ends the authorisation window. A later ACK1 is then no longer treated as
         /// an authorisation answer.
         /// </summary>
-        private void timerAutorzyacja_Tick(object sender, EventArgs e)
+        private void timerAutoryzacja_Tick(object sender, EventArgs e)
         {
             trybAutoryzacji = false;
-            timerAutorzyacja.Enabled = false;
+            timerAutoryzacja.Enabled = false;
         }
 
         private void btOdczytajCalaBaze_Click(object sender, EventArgs e)

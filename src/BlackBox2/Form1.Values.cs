@@ -55,7 +55,7 @@ namespace BlackBox2
         }
 
         /// <summary>
-        /// Codes 0..6 match the values returned by dniTykodniaRKP/RKR. Any other code gives an
+        /// Codes 0..6 match the values returned by dniTygodniaRKP/RKR. Any other code gives an
         /// empty string.
         /// </summary>
         private string DniTygodnia(byte wartosc)
@@ -436,7 +436,7 @@ namespace BlackBox2
             if (dane == 0)
                 return "-";
 
-            bool nierokPrzestepny = false;
+            bool bezRoku = false;
 
             // Packed date layout: bits 9 and up hold the year offset from 2000, the low 9 bits
             // hold the day of the year. Example: 0x2C3C = 11324 gives 11324 / 512 = 22 and day 60.
@@ -445,7 +445,7 @@ namespace BlackBox2
             // for the arithmetic and only month and day are returned.
             if (rok == 0)
             {
-                nierokPrzestepny = true;
+                bezRoku = true;
                 rok = (ushort)(DateTime.Now.Year - 2000);
             }
             // Multiplying by 128 and truncating to ushort drops the top 7 bits, and dividing by
@@ -463,7 +463,7 @@ namespace BlackBox2
             // year.
             data = data.AddDays(dzien - 1);
 
-            if (!nierokPrzestepny)
+            if (!bezRoku)
                 return data.ToShortDateString();
 
             string linia = data.Month.ToString("D2") + "-" + data.Day.ToString("D2");
@@ -493,23 +493,23 @@ namespace BlackBox2
 
         private void btWriteToFile_Click(object sender, EventArgs e)
         {
-            SaveFileDialog saveFileDialog1 = new SaveFileDialog();
-            saveFileDialog1.DefaultExt = "csv";
-            saveFileDialog1.Filter = ed("langOdczyty") + " (*.csv)|*.csv|" + ed("langWszystkiePliki") + " (*.*)|*.*";
-            saveFileDialog1.AddExtension = true;
-            saveFileDialog1.RestoreDirectory = true;
-            saveFileDialog1.Title = ed("langGdzieZapisacOdczyty");
-            saveFileDialog1.InitialDirectory = @"C:/";
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.DefaultExt = "csv";
+            saveFileDialog.Filter = ed("langOdczyty") + " (*.csv)|*.csv|" + ed("langWszystkiePliki") + " (*.*)|*.*";
+            saveFileDialog.AddExtension = true;
+            saveFileDialog.RestoreDirectory = true;
+            saveFileDialog.Title = ed("langGdzieZapisacOdczyty");
+            saveFileDialog.InitialDirectory = @"C:/";
             
 
-            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 StringBuilder bufor = new StringBuilder("");
                 ArrayList sortowanie = new ArrayList();
 
                 rekord zamiana;
-                rekord aa = new rekord(0, 0);
-                rekord bb = new rekord(0, 0);
+                rekord biezacy = new rekord(0, 0);
+                rekord nastepny = new rekord(0, 0);
 
                 int i = 0;
                 for (i = 0; i < gvAllocators.Columns.Count; i++)
@@ -522,12 +522,12 @@ namespace BlackBox2
                 for (int j = 0; j < sortowanie.Count - 1; j++)
                     for (int k = 0; k < sortowanie.Count - 1; k++)
                     {
-                        aa = (rekord)sortowanie[k];
-                        bb = (rekord)sortowanie[k + 1];
-                        if (aa.displayindex > bb.displayindex)
+                        biezacy = (rekord)sortowanie[k];
+                        nastepny = (rekord)sortowanie[k + 1];
+                        if (biezacy.displayindex > nastepny.displayindex)
                         {
-                            zamiana = new rekord(bb.index, bb.displayindex);
-                            sortowanie[k + 1] = aa;
+                            zamiana = new rekord(nastepny.index, nastepny.displayindex);
+                            sortowanie[k + 1] = biezacy;
                             sortowanie[k] = zamiana;
                         }
                     }
@@ -591,13 +591,13 @@ namespace BlackBox2
                 // order mark.
                 if (wybranyJezyk == 0)
                 {
-                    TextWriter twBuf = new StreamWriter(saveFileDialog1.FileName, false, Encoding.GetEncoding(1250));
+                    TextWriter twBuf = new StreamWriter(saveFileDialog.FileName, false, Encoding.GetEncoding(1250));
                     twBuf.Write(bufor);
                     twBuf.Close();
                 }
                 else
                 {
-                    TextWriter twBuf = new StreamWriter(saveFileDialog1.FileName, false, Encoding.Unicode);
+                    TextWriter twBuf = new StreamWriter(saveFileDialog.FileName, false, Encoding.Unicode);
                     twBuf.Write(bufor);
                     twBuf.Close();
                 }
@@ -605,8 +605,8 @@ namespace BlackBox2
                 // A second copy is written to a "complete data" subfolder next to the chosen file,
                 // under the same name. It uses kolumnaDoZapisania instead of visibility to pick
                 // the columns.
-                string sciezka = new System.IO.FileInfo(saveFileDialog1.FileName).Directory.FullName;
-                string nazwa_pliku = new System.IO.FileInfo(saveFileDialog1.FileName).Name;
+                string sciezka = new System.IO.FileInfo(saveFileDialog.FileName).Directory.FullName;
+                string nazwa_pliku = new System.IO.FileInfo(saveFileDialog.FileName).Name;
                 if (!System.IO.Directory.Exists(sciezka + @"\complete data"))
                 {
                     System.IO.Directory.CreateDirectory(sciezka + @"\complete data");
@@ -679,8 +679,8 @@ namespace BlackBox2
 
                 #endregion
             }
-            saveFileDialog1.Dispose();
-            saveFileDialog1 = null;
+            saveFileDialog.Dispose();
+            saveFileDialog = null;
         }
         #endregion
 
@@ -750,7 +750,7 @@ namespace BlackBox2
         private byte[] slowoIdentyfikujaceZawartoscRamki(bool IR_SETSN)
         {
             ushort bufor = 0;
-            byte[] rozmiar = new byte[2];
+            byte[] daneDoWyslania = new byte[2];
 
             if (chResetE.Checked)
             {
@@ -807,10 +807,10 @@ namespace BlackBox2
                 bufor |= 0x0001;
             }
 
-            rozmiar[0] = (byte)(bufor & 0xFF);
-            rozmiar[1] = (byte)(bufor >> 8);
+            daneDoWyslania[0] = (byte)(bufor & 0xFF);
+            daneDoWyslania[1] = (byte)(bufor >> 8);
 
-            return rozmiar;
+            return daneDoWyslania;
         }
         /// <summary>
         /// Bits 0..11 stand for January..December, the same layout that MiesiaceTransmisji decodes.
@@ -1040,7 +1040,7 @@ namespace BlackBox2
             return bufor;
 
         }
-        private byte dniTykodniaRKP()
+        private byte dniTygodniaRKP()
         {
             // The default 4 is the code for langDniTygodniaPonPia, which has no explicit check
             // here.
@@ -1079,7 +1079,7 @@ namespace BlackBox2
             return bufor;
 
         }
-        private byte dniTykodniaRKR()
+        private byte dniTygodniaRKR()
         {
             byte bufor = 4;
 
@@ -1203,7 +1203,7 @@ namespace BlackBox2
         private byte[] dataRozpoczeciaPracy()
         {
 
-            bool rok2000 = false;
+            bool dzis29Lutego = false;
 
             DateTime teraz = DateTime.Now;
 
@@ -1211,7 +1211,7 @@ namespace BlackBox2
             // packed date never holds 29 February.
             if (teraz.Month == 2)
                 if (DateTime.Now.Day == 29)
-                    rok2000 = true;
+                    dzis29Lutego = true;
 
             DateTime startowa = new DateTime();
             int dzien = (int)nudStartDzien.Value;
@@ -1240,7 +1240,7 @@ namespace BlackBox2
             // A start date that is not in the future is replaced by today, or by the previous day
             // when today is 29 February.
             TimeSpan rozn = startowa - DateTime.Now;
-            if (!rok2000)
+            if (!dzis29Lutego)
             {
                 if (rozn <= TimeSpan.FromDays(0))
                 {

@@ -39,7 +39,7 @@ namespace BlackBox2
         private Button devSendHEX;
         private Label labHexWithout0x;
         private TextBox tbHexWithout0x;
-        private Timer timerAutorzyacja;
+        private Timer timerAutoryzacja;
         private Button btOdczytajCalaBaze;
         private Timer timerOdczytyDoGrida;
         private Button btWriteReadingsToFile;
