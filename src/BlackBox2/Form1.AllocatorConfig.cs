@@ -809,7 +809,7 @@ namespace BlackBox2
             {
                 // Every entry must be a kolumna or the cast throws. The D3 format zero-pads the
                 // index for aligned sorting text, for example 7 becomes "007. ".
-                lbHiddenColumns.Items.Add(((kolumna)listaUkrytychPojedynczychKolumn[i]).indeks.ToString("D3") + ". " + ((kolumna)listaUkrytychPojedynczychKolumn[i]).nazwa.ToString());
+                lbHiddenColumns.Items.Add(((kolumna)listaUkrytychPojedynczychKolumn[i]).indeks.ToString("D3") + ". " + ((kolumna)listaUkrytychPojedynczychKolumn[i]).nazwa);
             }
         }
 

@@ -391,7 +391,7 @@ namespace BlackBox2
             // The decimal is scaled by 256 and the fraction is truncated, not rounded. For
             // example, 1.5 becomes 384 (0x0180), sent as 0x80, 0x01, and 0.003 becomes 0. The cast
             // to ushort gives a 16-bit result, so values of 256 or more do not fit.
-            ushort tmp = (ushort)((double)(double)nudWMG.Value*256);
+            ushort tmp = (ushort)((double)nudWMG.Value*256);
 
             byte[] data;
             data = new byte[2];
@@ -406,7 +406,7 @@ namespace BlackBox2
         {
             // The decimal is scaled by 1024 and truncated. For example, 0.75 becomes 768 (0x0300),
             // sent as 0x00, 0x03. Values of 64 or more do not fit in the 16-bit result.
-            ushort tmp = (ushort)((double)(double)nudWMM.Value * 1024);
+            ushort tmp = (ushort)((double)nudWMM.Value * 1024);
 
             byte[] data;
             data = new byte[2];
@@ -827,7 +827,7 @@ namespace BlackBox2
                         }
                         // This drops the trailing separator after the last header.
                         d.Remove((d.Length) - 1, 1);
-                        d.Append(Environment.NewLine.ToString());
+                        d.Append(Environment.NewLine);
                         foreach (DataGridViewRow r in gvKonfiguracje.Rows)
                         {
                             foreach (DataGridViewCell c in r.Cells)
@@ -846,7 +846,7 @@ namespace BlackBox2
                                         d.Append(";");
                                 }
                             }
-                            d.Append(Environment.NewLine.ToString());
+                            d.Append(Environment.NewLine);
                         }
                         // If writing throws, Close is skipped and the file handle stays open until
                         // finalization.
@@ -903,8 +903,7 @@ namespace BlackBox2
                             // which spreadsheet programs quote their fields.
                             if (s != "")
                             {
-                                string a = s.Replace("\"", "");
-                                values = a.Split(";".ToCharArray());
+                                values = s.Replace("\"", "").Split(";".ToCharArray());
 
                                 // A line with fewer than three fields throws
                                 // IndexOutOfRangeException, which stops the load and leaves the

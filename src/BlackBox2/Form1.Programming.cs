@@ -426,7 +426,7 @@ namespace BlackBox2
 					// This is a ceiling division that splits signatures into packets of at most 30
 					// records. For example, 61 signatures give 61/30 = 2.03, which truncates to 2
 					// and is then raised to 3 packets of 30, 30 and 1.
-					double dokladnaIloscPakietow=((double)this.listaSygnatur.Count/(double)maksRekordowWPakiecie);
+					double dokladnaIloscPakietow=(double)this.listaSygnatur.Count/maksRekordowWPakiecie;
 					int iloscPakietow;
 					iloscPakietow=(int)Math.Truncate(dokladnaIloscPakietow);
 					if(iloscPakietow<dokladnaIloscPakietow)

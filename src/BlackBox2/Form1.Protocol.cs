@@ -210,8 +210,7 @@ namespace BlackBox2
 
                     for (int i = 0; i < wczytaneLinieZPliku.Count; i++) // przegladamy wiersze z pliku
                     {
-                        string wiersz = ""; // pojedynczy wiersz, kolejne wiersze z pliku beda tu dodawane
-                        wiersz = wczytaneLinieZPliku[i].ToString();
+                        string wiersz = wczytaneLinieZPliku[i].ToString(); // pojedynczy wiersz, kolejne wiersze z pliku beda tu dodawane
 
                         // The key is everything before '='. An entry without '=' makes IndexOf
                         // return -1, and Substring throws, which aborts the whole load in the
@@ -232,14 +231,13 @@ namespace BlackBox2
                             indeksySlowNiezgodne.Add(indeks + " at line " + numerLinii.ToString());
 
                         iloscPrzecinkow /= 2; // skoro mam 14 ", a 7 jezykow, musze podzielic ilosc wystapien znaku " przez 2
-                        string[] tlumaczenia = new string[] { };
-                        tlumaczenia = new string[iloscPrzecinkow]; // ilosc przecinkow w pliku to podwojna ilosc jezykow
+                        string[] tlumaczenia = new string[iloscPrzecinkow]; // ilosc przecinkow w pliku to podwojna ilosc jezykow
 
                         for (int t = 0; t < iloscPrzecinkow; t++)
                         {
                             wiersz = wiersz.Remove(0, wiersz.IndexOf(@"""") + 1);
                             // A literal \n in the file becomes a real line break.
-                            string tlumaczenie = wiersz.Substring(0, wiersz.IndexOf(@"""")).Replace(@"\n", System.Environment.NewLine.ToString()); ;
+                            string tlumaczenie = wiersz.Substring(0, wiersz.IndexOf(@"""")).Replace(@"\n", System.Environment.NewLine);
                             wiersz = wiersz.Remove(0, wiersz.IndexOf(@"""") + 1);
                             tlumaczenia[t] = tlumaczenie;
                         }
@@ -504,18 +502,15 @@ namespace BlackBox2
         /// </summary>
         private byte[] AktualnyCzas()
         {
-            ushort wynik;
-
             ushort ilosczasu;
             DateTime teraz = DateTime.Now;
 
             ilosczasu = (ushort)(teraz.Hour * 60 * 30 );
             ilosczasu += (ushort)(teraz.Minute * 30);
             ilosczasu += (byte)(teraz.Second / 2);
-            wynik = ilosczasu;// wpisanie do timestampa
 
 
-            byte[] dataDoWyslania = new byte[]{(byte)(wynik & 0xFF),(byte)(wynik >> 8)};
+            byte[] dataDoWyslania = new byte[]{(byte)(ilosczasu & 0xFF),(byte)(ilosczasu >> 8)};
             return dataDoWyslania;
 
         }
@@ -609,7 +604,7 @@ namespace BlackBox2
             for (int i = 0; i < msg.Length; i += 2)
             {
               
-                comBuffer[(i / 2)] = (byte)Convert.ToByte(msg.Substring(i, 2), 16);
+                comBuffer[(i / 2)] = Convert.ToByte(msg.Substring(i, 2), 16);
             }
             return comBuffer;
         }
@@ -743,7 +738,7 @@ namespace BlackBox2
                 crc = (ushort)((crc << 8) ^ (table[(crc >> 8) ^ (0xff & bytes[i])]));
             }
 
-            return new byte[]{(byte)~(ushort)(crc >> 8),(byte)~(ushort)(crc &0xFF)};
+            return new byte[]{(byte)~(crc >> 8),(byte)~(crc &0xFF)};
         }
 
 

@@ -49,7 +49,7 @@ namespace BlackBox2
 		
 		private void Form1_Load(object sender, EventArgs e)
 		{
-			version = this.ProductVersion.ToString();
+			version = this.ProductVersion;
 			
 			// Adds one blank row to gvAllocators before the translation and column layout are
 			// applied.
@@ -271,7 +271,7 @@ namespace BlackBox2
                             uint hash = authHash(rId, sn, devRev, devType);
                             // Command 0x52 followed by the hash, least significant byte first,
                             // mirroring the byte order of the incoming fields.
-                            byte[] auth = { (byte)0x52, (byte)(hash & 0x000000FF), (byte)((hash & 0x0000FF00) >> 8), (byte)((hash & 0x00FF0000) >> 16), (byte)((hash & 0xFF000000) >> 24) };
+                            byte[] auth = { 0x52, (byte)(hash & 0x000000FF), (byte)((hash & 0x0000FF00) >> 8), (byte)((hash & 0x00FF0000) >> 16), (byte)((hash & 0xFF000000) >> 24) };
                             byte[] pkt = pakiet(auth);
                             WriteData(pkt);
                             listaKomunikatow.Add(DateTime.Now.ToLongTimeString() + "." + DateTime.Now.Millisecond.ToString("D3") + " ==> BMBB AUTH HASH " + ByteToHex(pkt) + "\n");

@@ -191,7 +191,7 @@ namespace BlackBox2
 
         private string pokazGodziny(int wartosc)
         {
-            string bufor = "" + wartosc.ToString() + " = ";
+            string bufor = wartosc.ToString() + " = ";
 
             // The input is counted in twelfths of an hour (5-minute steps). Example: 150 gives
             // 12.5, shown as "150 = 12h:30m".
@@ -201,7 +201,7 @@ namespace BlackBox2
             godziny = (UInt32)wart;
             minuty = (UInt32)((wart - godziny) * 60.0);
 
-            bufor += "" + godziny + "h:" + minuty + "m";
+            bufor += godziny + "h:" + minuty + "m";
 
             return bufor;
         }
@@ -466,8 +466,7 @@ namespace BlackBox2
             if (!bezRoku)
                 return data.ToShortDateString();
 
-            string linia = data.Month.ToString("D2") + "-" + data.Day.ToString("D2");
-            return (linia);
+            return data.Month.ToString("D2") + "-" + data.Day.ToString("D2");
 
         }
 
@@ -508,8 +507,8 @@ namespace BlackBox2
                 ArrayList sortowanie = new ArrayList();
 
                 rekord zamiana;
-                rekord biezacy = new rekord(0, 0);
-                rekord nastepny = new rekord(0, 0);
+                rekord biezacy;
+                rekord nastepny;
 
                 int i = 0;
                 for (i = 0; i < gvAllocators.Columns.Count; i++)
@@ -559,7 +558,7 @@ namespace BlackBox2
                 // Removes the trailing separator. If no column is visible, the builder is empty
                 // here and Remove throws.
                 bufor.Remove(bufor.Length - 1, 1);
-                bufor.Append(Environment.NewLine.ToString());
+                bufor.Append(Environment.NewLine);
 
                 foreach (DataGridViewRow row in gvAllocators.Rows)
                 {
@@ -583,9 +582,9 @@ namespace BlackBox2
                     }
                     }
                     bufor.Remove(bufor.Length - 1, 1);
-                    bufor.Append(Environment.NewLine.ToString());
+                    bufor.Append(Environment.NewLine);
                 }
-                bufor.Append(Environment.NewLine.ToString());
+                bufor.Append(Environment.NewLine);
 
                 // Language 0 writes code page 1250. Any other language writes UTF-16 with a byte
                 // order mark.
@@ -638,7 +637,7 @@ namespace BlackBox2
                 }
 
                 bufor.Remove(bufor.Length - 1, 1);
-                bufor.Append(Environment.NewLine.ToString());
+                bufor.Append(Environment.NewLine);
 
                 foreach (DataGridViewRow row in gvAllocators.Rows)
                 {
@@ -660,9 +659,9 @@ namespace BlackBox2
                         }
                     }
                     bufor.Remove(bufor.Length - 1, 1);
-                    bufor.Append(Environment.NewLine.ToString());
+                    bufor.Append(Environment.NewLine);
                 }
-                bufor.Append(Environment.NewLine.ToString());
+                bufor.Append(Environment.NewLine);
 
                 if (wybranyJezyk == 0)
                 {
@@ -710,7 +709,7 @@ namespace BlackBox2
 
             if (WriteData(daneDoWyslania))
             {
-                listaKomunikatow.Add("" + DateTime.Now.ToLongTimeString() + "." + DateTime.Now.Millisecond.ToString("D3") + " ==> BMBB Config CFG " + ByteToHex(daneDoWyslania) + "\n");
+                listaKomunikatow.Add(DateTime.Now.ToLongTimeString() + "." + DateTime.Now.Millisecond.ToString("D3") + " ==> BMBB Config CFG " + ByteToHex(daneDoWyslania) + "\n");
             }
         }
 
@@ -1118,10 +1117,9 @@ namespace BlackBox2
         }
         private byte[] godzinaRozpoczeciaTransmisjiRKP()
         {
-            ushort bufor = 0;
             // One unit of the device schedule is 2 seconds, so there are 1800 per hour. Example:
             // 6.5 h gives 11700 = 0x2DB4, sent low byte first.
-            bufor = (ushort)(nudRKPodgodz.Value * (decimal)1800);
+            ushort bufor = (ushort)(nudRKPodgodz.Value * 1800);
             byte[] daneDoWyslania = new byte[2];
             daneDoWyslania[0] = (byte)(bufor & 0xFF);
             daneDoWyslania[1] = (byte)(bufor >> 8);
@@ -1130,8 +1128,7 @@ namespace BlackBox2
         }
         private byte[] godzinaZakonczeniaTransmisjiRKP()
         {
-            ushort bufor = 0;
-            bufor = (ushort)(nudRKPdogodz.Value * (decimal)1800);
+            ushort bufor = (ushort)(nudRKPdogodz.Value * 1800);
             // The end time is moved back by 2 units (4 seconds), except when it is 0 or close to
             // it, so that values below 2 do not wrap around.
             if (bufor > 2)
@@ -1145,8 +1142,7 @@ namespace BlackBox2
         }
         private byte[] godzinaRozpoczeciaTransmisjiRKR()
         {
-            ushort bufor = 0;
-            bufor = (ushort)(nudRKRodgodz.Value * (decimal)1800);
+            ushort bufor = (ushort)(nudRKRodgodz.Value * 1800);
             byte[] daneDoWyslania = new byte[2];
             daneDoWyslania[0] = (byte)(bufor & 0xFF);
             daneDoWyslania[1] = (byte)(bufor >> 8);
@@ -1155,8 +1151,7 @@ namespace BlackBox2
         }
         private byte[] godzinaZakonczeniaTransmisjiRKR()
         {
-            ushort bufor = 0;
-            bufor = (ushort)(nudRKRdogodz.Value * (decimal)1800);
+            ushort bufor = (ushort)(nudRKRdogodz.Value * 1800);
             if (bufor > 2)
                 bufor -= 2;
 
