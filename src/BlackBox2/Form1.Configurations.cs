@@ -22,30 +22,30 @@ namespace BlackBox2
             ushort startMonth = (ushort)nudStartOkresMiesiac.Value;
             ushort endMonth = (ushort)nudKoniecOkresMiesiac.Value;
 
-            ArrayList m_ArrayList = new ArrayList();
+            ArrayList dostepneMiesiace = new ArrayList();
 
             if (startMonth < endMonth)
             {
                 for (ushort i = startMonth; i <= endMonth; i++)
                 {
-                    m_ArrayList.Add(i);
+                    dostepneMiesiace.Add(i);
                 }
             }
             // rozpoczecie i zakonczenie w tym samym miesiacu
             if (startMonth == endMonth)
             {
-                m_ArrayList.Add(startMonth);
+                dostepneMiesiace.Add(startMonth);
             }
 
             if (startMonth > endMonth)
             {
                 for (ushort i = startMonth; i <= 12; i++)
                 {
-                    m_ArrayList.Add(i);
+                    dostepneMiesiace.Add(i);
                 }
                 for (ushort i = 1; i <= endMonth; i++)
                 {
-                    m_ArrayList.Add(i);
+                    dostepneMiesiace.Add(i);
                 }
             }
 
@@ -109,86 +109,86 @@ namespace BlackBox2
             Month12OptionThird.Enabled = false;
             Month12Toggle.Enabled = false;
 
-            for (int n = 0; n < m_ArrayList.Count; n++)
+            for (int n = 0; n < dostepneMiesiace.Count; n++)
             {
-                if ((ushort)(m_ArrayList[n]) == 1)
+                if ((ushort)(dostepneMiesiace[n]) == 1)
                 {
                     Month1OptionFirst.Enabled = true;
                     Month1OptionSecond.Enabled = true;
                     Month1OptionThird.Enabled = true;
                     Month1Toggle.Enabled = true;
                 }
-                if ((ushort)(m_ArrayList[n]) == 2)
+                if ((ushort)(dostepneMiesiace[n]) == 2)
                 {
                     Month2OptionFirst.Enabled = true;
                     Month2OptionSecond.Enabled = true;
                     Month2OptionThird.Enabled = true;
                     Month2Toggle.Enabled = true;
                 }
-                if ((ushort)(m_ArrayList[n]) == 3)
+                if ((ushort)(dostepneMiesiace[n]) == 3)
                 {
                     Month3OptionFirst.Enabled = true;
                     Month3OptionSecond.Enabled = true;
                     Month3OptionThird.Enabled = true;
                     Month3Toggle.Enabled = true;
                 }
-                if ((ushort)(m_ArrayList[n]) == 4)
+                if ((ushort)(dostepneMiesiace[n]) == 4)
                 {
                     Month4OptionFirst.Enabled = true;
                     Month4OptionSecond.Enabled = true;
                     Month4OptionThird.Enabled = true;
                     Month4Toggle.Enabled = true;
                 }
-                if ((ushort)(m_ArrayList[n]) == 5)
+                if ((ushort)(dostepneMiesiace[n]) == 5)
                 {
                     Month5OptionFirst.Enabled = true;
                     Month5OptionSecond.Enabled = true;
                     Month5OptionThird.Enabled = true;
                     Month5Toggle.Enabled = true;
                 }
-                if ((ushort)(m_ArrayList[n]) == 6)
+                if ((ushort)(dostepneMiesiace[n]) == 6)
                 {
                     Month6OptionFirst.Enabled = true;
                     Month6OptionSecond.Enabled = true;
                     Month6OptionThird.Enabled = true;
                     Month6Toggle.Enabled = true;
                 }
-                if ((ushort)(m_ArrayList[n]) == 7)
+                if ((ushort)(dostepneMiesiace[n]) == 7)
                 {
                     Month7OptionFirst.Enabled = true;
                     Month7OptionSecond.Enabled = true;
                     Month7OptionThird.Enabled = true;
                     Month7Toggle.Enabled = true;
                 }
-                if ((ushort)(m_ArrayList[n]) == 8)
+                if ((ushort)(dostepneMiesiace[n]) == 8)
                 {
                     Month8OptionFirst.Enabled = true;
                     Month8OptionSecond.Enabled = true;
                     Month8OptionThird.Enabled = true;
                     Month8Toggle.Enabled = true;
                 }
-                if ((ushort)(m_ArrayList[n]) == 9)
+                if ((ushort)(dostepneMiesiace[n]) == 9)
                 {
                     Month9OptionFirst.Enabled = true;
                     Month9OptionSecond.Enabled = true;
                     Month9OptionThird.Enabled = true;
                     Month9Toggle.Enabled = true;
                 }
-                if ((ushort)(m_ArrayList[n]) == 10)
+                if ((ushort)(dostepneMiesiace[n]) == 10)
                 {
                     Month10OptionFirst.Enabled = true;
                     Month10OptionSecond.Enabled = true;
                     Month10OptionThird.Enabled = true;
                     Month10Toggle.Enabled = true;
                 }
-                if ((ushort)(m_ArrayList[n]) == 11)
+                if ((ushort)(dostepneMiesiace[n]) == 11)
                 {
                     Month11OptionFirst.Enabled = true;
                     Month11OptionSecond.Enabled = true;
                     Month11OptionThird.Enabled = true;
                     Month11Toggle.Enabled = true;
                 }
-                if ((ushort)(m_ArrayList[n]) == 12)
+                if ((ushort)(dostepneMiesiace[n]) == 12)
                 {
                     Month12OptionFirst.Enabled = true;
                     Month12OptionSecond.Enabled = true;
@@ -200,10 +200,10 @@ namespace BlackBox2
         }
         private byte[] miesiaceWylaczeniaDPW()/////////////////// Kodowanie miesięcy wyłączenia DPW.
         {
-            uint m_MonthNumber = 0;
+            uint maskaMiesiecy = 0;
             if (Month1OptionThird.Enabled)
             {
-                if (Month1OptionThird.Checked) { m_MonthNumber |= 0x0001; }
+                if (Month1OptionThird.Checked) { maskaMiesiecy |= 0x0001; }
             }
             // Only month checkboxes that ustawDostepneMiesiace left enabled contribute, so a box
             // still checked outside the billing period is ignored. Month 1 is bit 0 and month 12
@@ -211,176 +211,176 @@ namespace BlackBox2
             // April only give 0x000C, sent as 0x0C, 0x00.
             if (Month2OptionThird.Enabled)
             {
-                if (Month2OptionThird.Checked) { m_MonthNumber |= 0x0002; }
+                if (Month2OptionThird.Checked) { maskaMiesiecy |= 0x0002; }
             }
             if (Month3OptionThird.Enabled)
             {
-                if (Month3OptionThird.Checked) { m_MonthNumber |= 0x0004; }
+                if (Month3OptionThird.Checked) { maskaMiesiecy |= 0x0004; }
             }
             if (Month4OptionThird.Enabled)
             {
-                if (Month4OptionThird.Checked) { m_MonthNumber |= 0x0008; }
+                if (Month4OptionThird.Checked) { maskaMiesiecy |= 0x0008; }
             }
             if (Month5OptionThird.Enabled)
             {
-                if (Month5OptionThird.Checked) { m_MonthNumber |= 0x0010; }
+                if (Month5OptionThird.Checked) { maskaMiesiecy |= 0x0010; }
             }
             if (Month6OptionThird.Enabled)
             {
-                if (Month6OptionThird.Checked) { m_MonthNumber |= 0x0020; }
+                if (Month6OptionThird.Checked) { maskaMiesiecy |= 0x0020; }
             }
             if (Month7OptionThird.Enabled)
             {
-                if (Month7OptionThird.Checked) { m_MonthNumber |= 0x0040; }
+                if (Month7OptionThird.Checked) { maskaMiesiecy |= 0x0040; }
             }
             if (Month8OptionThird.Enabled)
             {
-                if (Month8OptionThird.Checked) { m_MonthNumber |= 0x0080; }
+                if (Month8OptionThird.Checked) { maskaMiesiecy |= 0x0080; }
             }
             if (Month9OptionThird.Enabled)
             {
-                if (Month9OptionThird.Checked) { m_MonthNumber |= 0x0100; }
+                if (Month9OptionThird.Checked) { maskaMiesiecy |= 0x0100; }
             }
             if (Month10OptionThird.Enabled)
             {
-                if (Month10OptionThird.Checked) { m_MonthNumber |= 0x0200; }
+                if (Month10OptionThird.Checked) { maskaMiesiecy |= 0x0200; }
             }
             if (Month11OptionThird.Enabled)
             {
-                if (Month11OptionThird.Checked) { m_MonthNumber |= 0x0400; }
+                if (Month11OptionThird.Checked) { maskaMiesiecy |= 0x0400; }
             }
             if (Month12OptionThird.Enabled)
             {
-                if (Month12OptionThird.Checked) { m_MonthNumber |= 0x0800; }
+                if (Month12OptionThird.Checked) { maskaMiesiecy |= 0x0800; }
             }
 
             byte[] data;
             data = new byte[2];
             // The low byte goes first. With December set alone, 0x0800 becomes data[0]=0x00 and
             // data[1]=0x08.
-            data[0] = (byte)(m_MonthNumber & 0xFF);
-            data[1] = (byte)(m_MonthNumber >> 8);
+            data[0] = (byte)(maskaMiesiecy & 0xFF);
+            data[1] = (byte)(maskaMiesiecy >> 8);
             return data;
         }
         
         private byte[] miesiaceOkresLetniDOL()/////////////////////Kodowanie miesięcy okresu letniego DOL.
         {
-            uint m_MonthNumber = 0;
+            uint maskaMiesiecy = 0;
             if (Month1OptionSecond.Enabled)
             {
                 // This uses the same layout as miesiaceWylaczeniaDPW but reads the "b" column.
                 // Months disabled by the billing period never set a bit.
-                if (Month1OptionSecond.Checked) { m_MonthNumber |= 0x0001; }
+                if (Month1OptionSecond.Checked) { maskaMiesiecy |= 0x0001; }
             }
             if (Month2OptionSecond.Enabled)
             {
-                if (Month2OptionSecond.Checked) { m_MonthNumber |= 0x0002; }
+                if (Month2OptionSecond.Checked) { maskaMiesiecy |= 0x0002; }
             }
             if (Month3OptionSecond.Enabled)
             {
-                if (Month3OptionSecond.Checked) { m_MonthNumber |= 0x0004; }
+                if (Month3OptionSecond.Checked) { maskaMiesiecy |= 0x0004; }
             }
             if (Month4OptionSecond.Enabled)
             {
-                if (Month4OptionSecond.Checked) { m_MonthNumber |= 0x0008; }
+                if (Month4OptionSecond.Checked) { maskaMiesiecy |= 0x0008; }
             }
             if (Month5OptionSecond.Enabled)
             {
-                if (Month5OptionSecond.Checked) { m_MonthNumber |= 0x0010; }
+                if (Month5OptionSecond.Checked) { maskaMiesiecy |= 0x0010; }
             }
             if (Month6OptionSecond.Enabled)
             {
-                if (Month6OptionSecond.Checked) { m_MonthNumber |= 0x0020; }
+                if (Month6OptionSecond.Checked) { maskaMiesiecy |= 0x0020; }
             }
             if (Month7OptionSecond.Enabled)
             {
-                if (Month7OptionSecond.Checked) { m_MonthNumber |= 0x0040; }
+                if (Month7OptionSecond.Checked) { maskaMiesiecy |= 0x0040; }
             }
             if (Month8OptionSecond.Enabled)
             {
-                if (Month8OptionSecond.Checked) { m_MonthNumber |= 0x0080; }
+                if (Month8OptionSecond.Checked) { maskaMiesiecy |= 0x0080; }
             }
             if (Month9OptionSecond.Enabled)
             {
-                if (Month9OptionSecond.Checked) { m_MonthNumber |= 0x0100; }
+                if (Month9OptionSecond.Checked) { maskaMiesiecy |= 0x0100; }
             }
             if (Month10OptionSecond.Enabled)
             {
-                if (Month10OptionSecond.Checked) { m_MonthNumber |= 0x0200; }
+                if (Month10OptionSecond.Checked) { maskaMiesiecy |= 0x0200; }
             }
             if (Month11OptionSecond.Enabled)
             {
-                if (Month11OptionSecond.Checked) { m_MonthNumber |= 0x0400; }
+                if (Month11OptionSecond.Checked) { maskaMiesiecy |= 0x0400; }
             }
             if (Month12OptionSecond.Enabled)
             {
-                if (Month12OptionSecond.Checked) { m_MonthNumber |= 0x0800; }
+                if (Month12OptionSecond.Checked) { maskaMiesiecy |= 0x0800; }
             }
 
             byte[] data;
             data = new byte[2];
-            data[0] = (byte)(m_MonthNumber & 0xFF);
-            data[1] = (byte)(m_MonthNumber >> 8);
+            data[0] = (byte)(maskaMiesiecy & 0xFF);
+            data[1] = (byte)(maskaMiesiecy >> 8);
             return data;
         }
         private byte[] miesiaceWylaczeniaKomfortDPT()///////////// Kodowanie miesięcy wyłączenia pomiaru komfortu DPT.
         {
-            uint m_MonthNumber = 0;
+            uint maskaMiesiecy = 0;
             if (Month1Toggle.Enabled)
             {
                 // This uses the same layout as the other month masks but reads the "d" column, and
                 // only enabled months count.
-                if (Month1Toggle.Checked) { m_MonthNumber |= 0x0001; }
+                if (Month1Toggle.Checked) { maskaMiesiecy |= 0x0001; }
             }
             if (Month2Toggle.Enabled)
             {
-                if (Month2Toggle.Checked) { m_MonthNumber |= 0x0002; }
+                if (Month2Toggle.Checked) { maskaMiesiecy |= 0x0002; }
             }
             if (Month3Toggle.Enabled)
             {
-                if (Month3Toggle.Checked) { m_MonthNumber |= 0x0004; }
+                if (Month3Toggle.Checked) { maskaMiesiecy |= 0x0004; }
             }
             if (Month4Toggle.Enabled)
             {
-                if (Month4Toggle.Checked) { m_MonthNumber |= 0x0008; }
+                if (Month4Toggle.Checked) { maskaMiesiecy |= 0x0008; }
             }
             if (Month5Toggle.Enabled)
             {
-                if (Month5Toggle.Checked) { m_MonthNumber |= 0x0010; }
+                if (Month5Toggle.Checked) { maskaMiesiecy |= 0x0010; }
             }
             if (Month6Toggle.Enabled)
             {
-                if (Month6Toggle.Checked) { m_MonthNumber |= 0x0020; }
+                if (Month6Toggle.Checked) { maskaMiesiecy |= 0x0020; }
             }
             if (Month7Toggle.Enabled)
             {
-                if (Month7Toggle.Checked) { m_MonthNumber |= 0x0040; }
+                if (Month7Toggle.Checked) { maskaMiesiecy |= 0x0040; }
             }
             if (Month8Toggle.Enabled)
             {
-                if (Month8Toggle.Checked) { m_MonthNumber |= 0x0080; }
+                if (Month8Toggle.Checked) { maskaMiesiecy |= 0x0080; }
             }
             if (Month9Toggle.Enabled)
             {
-                if (Month9Toggle.Checked) { m_MonthNumber |= 0x0100; }
+                if (Month9Toggle.Checked) { maskaMiesiecy |= 0x0100; }
             }
             if (Month10Toggle.Enabled)
             {
-                if (Month10Toggle.Checked) { m_MonthNumber |= 0x0200; }
+                if (Month10Toggle.Checked) { maskaMiesiecy |= 0x0200; }
             }
             if (Month11Toggle.Enabled)
             {
-                if (Month11Toggle.Checked) { m_MonthNumber |= 0x0400; }
+                if (Month11Toggle.Checked) { maskaMiesiecy |= 0x0400; }
             }
             if (Month12Toggle.Enabled)
             {
-                if (Month12Toggle.Checked) { m_MonthNumber |= 0x0800; }
+                if (Month12Toggle.Checked) { maskaMiesiecy |= 0x0800; }
             }
 
             byte[] data;
             data = new byte[2];
-            data[0] = (byte)(m_MonthNumber & 0xFF);
-            data[1] = (byte)(m_MonthNumber >> 8);
+            data[0] = (byte)(maskaMiesiecy & 0xFF);
+            data[1] = (byte)(maskaMiesiecy >> 8);
             return data;
         }
         /// <summary>
@@ -544,19 +544,19 @@ namespace BlackBox2
         /// </summary>
         private byte[] slowoKonfiguracyjneParametrowPracy_fw22()/// Kodowanie słowa konfiguracyjnego parametrów pracy urządzenia.
         {
-            byte slowoKonfiguracyjneParametrowPracy_fw22_decoded = 0;
+            byte flagiParametrowPracy = 0;
             // Bit 0x02 depends only on rb23. When rb23 is unchecked the bit is zero, whichever
             // other option is chosen.
             if (rb23.Checked)
             {
-                slowoKonfiguracyjneParametrowPracy_fw22_decoded |= 0x02;
+                flagiParametrowPracy |= 0x02;
             }
 
-            if (chDezaktywacjaCzasuLetniego.Checked) { slowoKonfiguracyjneParametrowPracy_fw22_decoded |= 0x01; }
+            if (chDezaktywacjaCzasuLetniego.Checked) { flagiParametrowPracy |= 0x01; }
 
             byte[] data;
             data = new byte[2];
-            data[0] = slowoKonfiguracyjneParametrowPracy_fw22_decoded;
+            data[0] = flagiParametrowPracy;
             // The explicit byte cast truncates any fraction and wraps values above 255.
             data[1] = (byte)(nudOkresPracyUrzadzenia.Value);
 
@@ -689,8 +689,7 @@ namespace BlackBox2
         /// </summary>
         private void btDodajKonfiguracje_Click(object sender, EventArgs e)
         {
-            // Despite its name, the flag is true when the name is already taken.
-            bool zgoda = false;
+            bool nazwaZajeta = false;
             // nazwa musi byc niepowtarzalna!!!
 
             for (int i = 0; i < gvKonfiguracje.Rows.Count; i++)
@@ -699,12 +698,12 @@ namespace BlackBox2
                 // name must be non-null, or ToString throws.
                 if (tbNazwaKonfiguracji.Text.Trim().CompareTo(gvKonfiguracje[1, i].Value.ToString().Trim()) == 0)
                 {
-                    zgoda = true;
+                    nazwaZajeta = true;
                     break;
                 }
             }
 
-            if (zgoda == false)
+            if (nazwaZajeta == false)
             {
                 if (gvKonfiguracje.RowCount < 15)
                 {
@@ -820,14 +819,14 @@ namespace BlackBox2
                 {
                     if (!File.Exists(sfd.FileName))
                     {
-                        StringBuilder d = new StringBuilder("");
+                        StringBuilder zawartoscPliku = new StringBuilder("");
                         foreach (DataGridViewColumn c in gvKonfiguracje.Columns)
                         {
-                            d.Append(c.HeaderText + ";");
+                            zawartoscPliku.Append(c.HeaderText + ";");
                         }
                         // This drops the trailing separator after the last header.
-                        d.Remove((d.Length) - 1, 1);
-                        d.Append(Environment.NewLine);
+                        zawartoscPliku.Remove((zawartoscPliku.Length) - 1, 1);
+                        zawartoscPliku.Append(Environment.NewLine);
                         foreach (DataGridViewRow r in gvKonfiguracje.Rows)
                         {
                             foreach (DataGridViewCell c in r.Cells)
@@ -836,22 +835,22 @@ namespace BlackBox2
                                 // same number of fields as the header.
                                 if (c.Value != null)
                                 {
-                                    d.Append(c.Value.ToString());
+                                    zawartoscPliku.Append(c.Value.ToString());
                                     if (c.ColumnIndex < gvKonfiguracje.ColumnCount - 1)
-                                        d.Append(";");
+                                        zawartoscPliku.Append(";");
                                 }
                                 else
                                 {
                                     if (c.ColumnIndex < gvKonfiguracje.ColumnCount - 1)
-                                        d.Append(";");
+                                        zawartoscPliku.Append(";");
                                 }
                             }
-                            d.Append(Environment.NewLine);
+                            zawartoscPliku.Append(Environment.NewLine);
                         }
                         // If writing throws, Close is skipped and the file handle stays open until
                         // finalization.
                         TextWriter fileout = new StreamWriter(sfd.FileName);
-                        fileout.Write(d);
+                        fileout.Write(zawartoscPliku);
                         fileout.Close();
                     }
                     else
