@@ -12,8 +12,8 @@ namespace BlackBox2
         /// <summary>
         /// Sets every caption, tooltip, grid header, column colour and cached log message from the
         /// text that ed returns for each key. It is meant to run once per form instance: the title
-        /// at line 21 and the combo box lists at lines 194–210 are appended to, not replaced, so a
-        /// second call repeats them.
+        /// and the day-of-week combo box lists are appended to, not replaced, so a second call
+        /// repeats them.
         /// </summary>
         private void UstawJezyk()
         {
@@ -79,7 +79,7 @@ namespace BlackBox2
             chSzyfrowanieRKR2.Text = ed("langConfigExtendedTransmissionEncodingRKR2");
             chSzyfrowanieRKR3.Text = ed("langConfigExtendedTransmissionEncodingRKR3");
 
-            // This caption is assigned again at line 326 with the key
+            // This caption is assigned again further down with the key
             // "grZawartoscRozszerzonegoPakietu". The later assignment wins, so the text set here
             // is never shown once the method finishes.
             grZawartoscRozszerzonegoPakietu.Text = ed("langConfigExtendedTransmissionContent");
@@ -230,7 +230,7 @@ namespace BlackBox2
             cbRKPdnitygodnia.Items.Add(ed("langDniTygodniaPonSob"));
             cbRKPdnitygodnia.Items.Add(ed("langDniTygodniaCodziennie"));
             // Setting Text to the Mon–Fri entry selects that item, index 4, as the default. This
-            // only works if the key returns the same string as the item added at line 198.
+            // only works if the key returns the same string as the item added above.
             cbRKPdnitygodnia.Text = ed("langDniTygodniaPonPia");
 
             // The RKR list must keep the same seven entries in the same order as the RKP list
@@ -242,7 +242,7 @@ namespace BlackBox2
             cbRKRdnitygodnia.Items.Add(ed("langDniTygodniaPonPia"));
             cbRKRdnitygodnia.Items.Add(ed("langDniTygodniaPonSob"));
             cbRKRdnitygodnia.Items.Add(ed("langDniTygodniaCodziennie"));
-            // Default selection for RKR, matching line 201.
+            // Default selection for RKR, matching the RKP list.
             cbRKRdnitygodnia.Text = ed("langDniTygodniaPonPia");
             #endregion
 
@@ -313,7 +313,7 @@ namespace BlackBox2
             labStartOkresu.Text = ed("langOkresStart");
             labKoniecOkresu.Text = ed("langOkresKoniec");
 
-            // One key serves the three month labels, and the day key at line 281 does the same for
+            // One key serves the three month labels, and the day key langDzien does the same for
             // the day labels.
             labMiesiac.Text = ed("langMiesiac");
             labMiesiacStartOkresu.Text = ed("langMiesiac");
@@ -367,7 +367,7 @@ namespace BlackBox2
 
             #region **** dodatkowe ******
 
-            // Runs after line 74 and overrides the caption set there.
+            // Runs after the first assignment of this caption and overrides it.
             grZawartoscRozszerzonegoPakietu.Text = ed("grZawartoscRozszerzonegoPakietu");
 
             // Columns are looked up by Name. For a name the grid does not contain, the string
@@ -383,10 +383,11 @@ namespace BlackBox2
             gvAllocators.Columns["Column_langIRDataDataOtwarciaObudowyDOP"].HeaderText = ed("langIRDataDataOtwarciaObudowyDOP");
             gvAllocators.Columns["Column_langgvOdczytyDataWystapieniaMaxATK1ATT"].HeaderText = ed("langgvOdczytyDataWystapieniaMaxATK1ATT");
 
-            // From here to line 389, columns get BackColor (255, 192, 128). This colours every
-            // cell of the column through DefaultCellStyle, unless a row or cell style overrides
-            // it. The colour groups follow the legend labels set at lines 104–109; keep a column's
-            // colour in step with the group it is shown under.
+            // From here to Column_langIRDataDataOstatniejZmianyParamCharakt, columns get BackColor
+            // (255, 192, 128). This colours every cell of the column through DefaultCellStyle,
+            // unless a row or cell style overrides it. The colour groups follow the legend labels
+            // set with the readings tab's captions; keep a column's colour in step with the group
+            // it is shown under.
             gvAllocators.Columns["Column_langIRDataMinimalnaTemperaturaATKlubATT"].HeaderText = ed("langIRDataMinimalnaTemperaturaATKlubATT");
             (gvAllocators.Columns["Column_langIRDataMinimalnaTemperaturaATKlubATT"].DefaultCellStyle).BackColor = System.Drawing.Color.FromArgb(255, 192, 128);
             gvAllocators.Columns["Column_langIRDataMaksymalnaTemperaturaATKlubATT"].HeaderText = ed("langIRDataMaksymalnaTemperaturaATKlubATT");
@@ -439,7 +440,8 @@ namespace BlackBox2
             (gvAllocators.Columns["Column_langIRDataAktualnaWyznaczonaTempKomfCieplnTKC"].DefaultCellStyle).BackColor = System.Drawing.Color.FromArgb(255, 192, 128);
             gvAllocators.Columns["Column_langIRDataDataOstatniejZmianyParamCharakt"].HeaderText = ed("langIRDataDataOstatniejZmianyParamCharakt");
             (gvAllocators.Columns["Column_langIRDataDataOstatniejZmianyParamCharakt"].DefaultCellStyle).BackColor = System.Drawing.Color.FromArgb(255, 192, 128);
-            // Columns from here to line 453 get the mint colour (128, 255, 128).
+            // Columns from here to Column_langIRDataRodzajNadawanychPakietowRKR get the mint colour
+            // (128, 255, 128).
             gvAllocators.Columns["Column_langIRDataOkresPomiaruTemperatury"].HeaderText = ed("langIRDataOkresPomiaruTemperatury");
             (gvAllocators.Columns["Column_langIRDataOkresPomiaruTemperatury"].DefaultCellStyle).BackColor = System.Drawing.Color.FromArgb(128, 255, 128);//miętowa
             gvAllocators.Columns["Column_langIRDataMiesiaceOkresuRozliczeniowego"].HeaderText = ed("langIRDataMiesiaceOkresuRozliczeniowego");
@@ -460,8 +462,7 @@ namespace BlackBox2
             (gvAllocators.Columns["Column_langIRDataMiesiaceOkresuLetniegoDOL"].DefaultCellStyle).BackColor = System.Drawing.Color.FromArgb(128, 255, 128);//miętowa
             gvAllocators.Columns["Column_langIRDataMiesiaceWylWAlgKomfCieplnDPT"].HeaderText = ed("langIRDataMiesiaceWylWAlgKomfCieplnDPT");
             (gvAllocators.Columns["Column_langIRDataMiesiaceWylWAlgKomfCieplnDPT"].DefaultCellStyle).BackColor = System.Drawing.Color.FromArgb(128, 255, 128);//miętowa
-            // This column's name and header key are the same ones used for grKluczPrywatny at line
-            // 36.
+            // This column's name and header key are the same ones used for grKluczPrywatny above.
             gvAllocators.Columns["Column_langConfigPrivateKey"].HeaderText = ed("langConfigPrivateKey");
             (gvAllocators.Columns["Column_langConfigPrivateKey"].DefaultCellStyle).BackColor = System.Drawing.Color.FromArgb(128, 255, 128);//miętowa
             gvAllocators.Columns["Column_langIRDataWspolczynnikGrzejnikaWMG"].HeaderText = ed("langIRDataWspolczynnikGrzejnikaWMG");
