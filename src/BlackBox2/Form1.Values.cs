@@ -590,7 +590,7 @@ namespace BlackBox2
                 // order mark.
                 if (wybranyJezyk == 0)
                 {
-                    TextWriter twBuf = new StreamWriter(saveFileDialog.FileName, false, Encoding.GetEncoding(1250));
+                    TextWriter twBuf = new StreamWriter(saveFileDialog.FileName, false, kodowanie);
                     twBuf.Write(bufor);
                     twBuf.Close();
                 }
@@ -665,7 +665,7 @@ namespace BlackBox2
 
                 if (wybranyJezyk == 0)
                 {
-                    TextWriter twBuf = new StreamWriter(nazwa_i_sciezka, false, Encoding.GetEncoding(1250));
+                    TextWriter twBuf = new StreamWriter(nazwa_i_sciezka, false, kodowanie);
                     twBuf.Write(bufor);
                     twBuf.Close();
                 }
